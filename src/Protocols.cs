@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Management;
+using CPS2000;
 
 public class Protocols : abProtocols
 {
@@ -604,7 +605,7 @@ public class Protocols : abProtocols
                             // state 30 then checks the checksum the device sent against it.
                             if(modelChecksumType == enumCHECKSUMTYPE.CRC)
                                 this.CalcCrcRxData();
-                            else if(modelChecksumType == enumCHECKSUMTYPE.Sum)
+                            else if(modelChecksumType == enumCHECKSUMTYPE.SUMMATION)
                                 this.CalcSumRxData();
 
                             stat=30;
@@ -707,7 +708,7 @@ public class Protocols : abProtocols
             this.SetTxCommnad(txCRC[1]);
             this.SetTxCommnad(txCRC[0]);
         }
-        else if(modelChecksumType == enumCHECKSUMTYPE.Sum)
+        else if(modelChecksumType == enumCHECKSUMTYPE.SUMMATION)
         {
             byte AA = this.GetTxSum(1, pos_TxCrc);
             this.SetTxCommnad(AA);
@@ -721,7 +722,7 @@ public class Protocols : abProtocols
             this.SetRxCommnad(rxCRC[1]);
             this.SetRxCommnad(rxCRC[0]);
         }
-        else if(modelChecksumType == enumCHECKSUMTYPE.Sum)
+        else if(modelChecksumType == enumCHECKSUMTYPE.SUMMATION)
         {
             byte AA = this.GetRxSum(1, pos_RxBack);
             this.SetRxCommnad(AA);

@@ -6,7 +6,7 @@ namespace CPS2000
     /// Base for the radio models. The query methods report success as a bool. Results that carry
     /// data are left in fields such as fwVersion for the caller to read afterwards.
     /// </summary>
-    abstract public class Protocols : abProtocols
+    abstract public class Protocols : global::Protocols
     {
         /// <summary>
         /// Stays empty until a firmware query succeeds. In Seldarix it then holds five reply bytes
@@ -17,43 +17,43 @@ namespace CPS2000
         public int graphIndex = 0;
         /////////////////////////////////////////////////////////////////////////
         //  Radio Reset
-        public abstract void Reset_Radio();
+        public abstract override void Reset_Radio();
         // Identify as Seldarix 7 or not
-        public abstract bool Query_IsM7();
+        public abstract override bool Query_IsM7();
 
         // Query Radio Infomation
-        public abstract bool Query_RadioInformation();
+        public abstract override bool Query_RadioInformation();
         // Stop ISD Command before sending a voice wave file
-        public abstract bool Query_StopISDCmd_For_ISD_On();
+        public abstract override bool Query_StopISDCmd_For_ISD_On();
         // Query Total Message Number
-        public abstract bool Query_TotalMessageNumber();
+        public abstract override bool Query_TotalMessageNumber();
         // GET Tone Success Count
-        public abstract bool Query_ToneRxSucessCout();
+        public abstract override bool Query_ToneRxSucessCout();
         // Reset Tone Success Count
-        public abstract bool Query_ResetToneRxSucessCout();
+        public abstract override bool Query_ResetToneRxSucessCout();
         // Delete all messages
-        public abstract bool Query_DeleteAllMessage();
+        public abstract override bool Query_DeleteAllMessage();
         // Check Delete Deleting
-        public abstract bool Query_CheckDeleteAllMessage();
+        public abstract override bool Query_CheckDeleteAllMessage();
         // Programming mode
-        public abstract bool Query_ProgramMode();
+        public abstract override bool Query_ProgramMode();
         // Voice IC Stop
-        public abstract bool Query_ISDStop();
+        public abstract override bool Query_ISDStop();
         // M7 Radio Read Mode
-        public abstract bool Query_RadioReadMode();
+        public abstract override bool Query_RadioReadMode();
         // silence alert
-        public abstract bool Query_SilenceAlert();
+        public abstract override bool Query_SilenceAlert();
         // change valve
-        public abstract bool Query_ChangeFunctionSwitch(int funcsw);
+        public abstract override bool Query_ChangeFunctionSwitch(int funcsw);
         // Read Code Plug Data
-        public abstract void Query_CodeplugData(int addr, int datasize);
+        public abstract override void Query_CodeplugData(int addr, int datasize);
         // Read Flash Data
-        public abstract void Query_SerialFlashData(int addr, int datasize);
+        public abstract override void Query_SerialFlashData(int addr, int datasize);
 
         // Write Code Plug Data
-        public abstract void Send_Msg_CodeplugData(int addr, int datasize, byte[] dataBytes);
+        public abstract override void Send_Msg_CodeplugData(int addr, int datasize, byte[] dataBytes);
         // Write Flash Data
-        public abstract void Send_SerialFlashData(int addr, int datasize, byte[] dataBytes, int order);
+        public abstract override void Send_SerialFlashData(int addr, int datasize, byte[] dataBytes, int order);
 
 
     }
