@@ -90,4 +90,19 @@ namespace VoicePager
         public static byte[] eepromTemp = new byte[(int)(1024 * 16)];
         public static byte[] eepromDWK = new byte[(int)(1024 * 16)];
     }
+
+    /// <summary>
+    /// Channel 1's byte addresses under the names FrmChannel's tone and reset code uses; each
+    /// channel adds its nEachCh offset.
+    /// </summary>
+    internal enum EEPAddress
+    {
+        Ch1_To2_SignalingModeFixed = EEPDefine.m_EEP_CH1Opt1,
+        Ch1_To2_Flag = EEPDefine.m_EEP_Tone_Sys,
+        Ch1_To2_CarrierResetTimer = EEPDefine.m_EEP_ResetTimer,
+        Ch1_To2_CallTone = EEPDefine.m_EEP_Tone2_Freq,
+        Ch1_To2_CallTone_coding = EEPDefine.m_EEP_Tone2_NVal,
+        Ch1_To2_GroupTone = EEPDefine.m_EEP_Group_Freq,
+        Ch1_To2_GroupTone_coding = EEPDefine.m_EEP_Group_NVal,
+    }
 }

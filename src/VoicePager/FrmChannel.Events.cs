@@ -1,12 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using VoicePager.Define;
-using VoicePager.Define.Hardware;
-using VoicePager.Define.Software;
-using VoicePager.Function;
 using VoicePager.Properties;
-using VoicePager.Structures;
 
 namespace VoicePager {
     public partial class FrmChannel : Form {

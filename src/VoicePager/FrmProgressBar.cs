@@ -21,7 +21,7 @@ namespace VoicePager
         /// <summary>
         /// Index k names audio slot k in the progress text.
         /// </summary>
-        private string[] strPosName = new string[]{"Custom Alert 1", "Custom Alert 2", "Custom Alert 3", "Custom Alert 4", "Custom Alert 5", "Custom SW-A", "Custom SW-B", "Custom SW-C", "Custom SW-D",
+        internal static string[] strPosName = new string[]{"Custom Alert 1", "Custom Alert 2", "Custom Alert 3", "Custom Alert 4", "Custom Alert 5", "Custom SW-A", "Custom SW-B", "Custom SW-C", "Custom SW-D",
                                                    "Custom SW-E", "Custom SW-F", "Custom SW-G", "Custom SW-H"};
         /// <summary>
         /// Settings memory moves in 64-byte blocks. These are block indices, and each END is
