@@ -222,7 +222,14 @@ public class Protocols : abProtocols
         // when BytesToRead is nonzero.
         serialCom.ReadTimeout =1;
         serialCom.WriteTimeout =10;
-        serialCom.ReceivedBytesThreshold = 1;
+        try
+        {
+            serialCom.ReceivedBytesThreshold = 1;
+        }
+        catch (NotImplementedException)
+        {
+            // Mono has no receive threshold; the worker polls BytesToRead and does not need it.
+        }
 
         try
         {

@@ -3,7 +3,7 @@ using System.Drawing;
 /// <summary>
 /// Pairs a message string with the colour used to show it.
 /// </summary>
-internal struct callbackDisplayInfo
+public struct callbackDisplayInfo
 {
     public string displayString;
     public Color displayType;

@@ -66,9 +66,9 @@ namespace VoicePager.Tests
             TextBox frequency = Find<TextBox>("txtFrequency");
             Ui.Enter(frequency, "155.000");
 
-            Assert.Equal(new[] { "Frequency Error" }, Ui.Answering(() => Ui.Enter(frequency, "200")));
+            Assert.StartsWith("Frequency Error: ", Assert.Single(Ui.Answering(() => Ui.Enter(frequency, "200"))));
             Assert.Equal("155.000000", frequency.Text);
-            Assert.Equal(new[] { "Frequency" }, Ui.Answering(() => Ui.Enter(frequency, "155.0011")));
+            Assert.StartsWith("Frequency: ", Assert.Single(Ui.Answering(() => Ui.Enter(frequency, "155.0011"))));
             Assert.Equal("155.000000", frequency.Text);
             Assert.Equal(0x38, EEPDefine.eepromTemp[770]);
         }
@@ -97,11 +97,11 @@ namespace VoicePager.Tests
             TextBox tone2 = Find<TextBox>("txtTone2Call1");
             Ui.Enter(tone1, "1006.9");
 
-            Assert.Equal(new[] { "Tone Frequency Error" }, Ui.Answering(() => Ui.Enter(tone2, "1010")));
+            Assert.StartsWith("Tone Frequency Error: ", Assert.Single(Ui.Answering(() => Ui.Enter(tone2, "1010"))));
             Assert.Equal("", tone2.Text);
             Assert.Equal(0, EEPDefine.eepromTemp[786] + EEPDefine.eepromTemp[787]);
 
-            Assert.Equal(new[] { "Tone Frequency" }, Ui.Answering(() => Ui.Enter(tone2, "3500")));
+            Assert.StartsWith("Tone Frequency: ", Assert.Single(Ui.Answering(() => Ui.Enter(tone2, "3500"))));
             Assert.Equal("", tone2.Text);
 
             Ui.Enter(tone2, "1063");
@@ -119,7 +119,7 @@ namespace VoicePager.Tests
             ComboBox duty = Find<ComboBox>("cmbDuty1");
             Assert.True(duty.Enabled);
             duty.SelectedIndex = 1;
-            Assert.Equal(new[] { "Duty On/Off" }, Ui.Answering(() => duty.SelectedIndex = 0));
+            Assert.StartsWith("Duty On/Off: ", Assert.Single(Ui.Answering(() => duty.SelectedIndex = 0)));
             Assert.Equal(1, duty.SelectedIndex);
             Assert.Equal(0x10, EEPDefine.eepromTemp[792] & 0x10);
             Assert.Equal(10, EEPDefine.eepromTemp[792] & 0x0F);

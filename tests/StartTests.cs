@@ -108,7 +108,7 @@ namespace VoicePager.Tests
             {
                 window.Show();
                 Form channel = window.MdiChildren.Single();
-                Assert.Equal(new[] { "Seldarix 7 CPS" }, Ui.Answering(() => new MDIParent1(wrong).Dispose()));
+                Assert.StartsWith("Seldarix 7 CPS: The file is not a settings file", Assert.Single(Ui.Answering(() => new MDIParent1(wrong).Dispose())));
                 Assert.Equal(0x38, EEPDefine.eepromTemp[770]);
 
                 Ui.Enter(Ui.Find<TextBox>(channel, "txtFrequency"), "160.000");

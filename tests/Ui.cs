@@ -41,7 +41,8 @@ namespace VoicePager.Tests
 
         /// <summary>
         /// Runs action; each modal window it opens is passed to answer, or, for a message box or
-        /// when answer is null, closed with OK. Returns the captions of the windows seen.
+        /// when answer is null, closed with messageResult. Returns the captions of the windows seen,
+        /// with a message box's text after its caption.
         /// </summary>
         public static List<string> Answering(Action action, Action<Form> answer = null, DialogResult messageResult = DialogResult.OK)
         {
@@ -54,7 +55,8 @@ namespace VoicePager.Tests
                 {
                     if (!form.Modal || !form.Visible || done.Contains(form)) continue;
                     done.Add(form);
-                    seen.Add(form.Text);
+                    FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    seen.Add(message == null ? form.Text : form.Text + ": " + message.GetValue(form));
                     if (answer != null && !form.GetType().Name.Contains("MessageBox")) answer(form);
                     else form.DialogResult = messageResult;
                 }

@@ -451,8 +451,8 @@ namespace VoicePager
         /// <summary>
         /// The port runs at 57600 baud, 8 data bits, no parity, 2 stop bits, with RTS and DTR
         /// raised. After opening, the handle is read through reflection so the Win32 event mask can
-        /// be widened. An error whose message contains "parameter is incorrect" returns early and
-        /// leaves _continue set.
+        /// be widened where the stream has that field. An error whose message contains "parameter
+        /// is incorrect" returns early and leaves _continue set.
         /// </summary>
         public static void OpenComPort(string port)
         {
@@ -480,6 +480,9 @@ namespace VoicePager
                 //获取内部字段。
                 FieldInfo info = _serialPort.BaseStream.GetType().GetField("_handle",
                 BindingFlags.Instance | BindingFlags.NonPublic);
+                // Mono's stream has no _handle field; the event mask is then left as it is.
+                if (info == null)
+                    return;
                 //获取已打开的串行端口的句柄
                 IntPtr handle = ((SafeFileHandle)info.GetValue(_serialPort.BaseStream)).DangerousGetHandle();
                 /*
@@ -887,8 +890,9 @@ namespace VoicePager
         }
 
         /// <summary>
-        /// Dispose leaves _serialPort unusable, so it must be replaced before the port is opened
-        /// again. The 200 ms pause lets pending traffic drain.
+        /// Dispose leaves _serialPort unusable, so it is replaced with a new port, which also drops
+        /// the receive handler that OpenComPort attached. The 200 ms pause lets pending traffic
+        /// drain.
         /// </summary>
         public static void CloseSerialPort()
         {
@@ -899,6 +903,7 @@ namespace VoicePager
                 {
                     _serialPort.Close();
                     _serialPort.Dispose();
+                    _serialPort = new SerialPort();
                 }
             }
             catch (Exception ex)
