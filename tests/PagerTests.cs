@@ -257,6 +257,11 @@ namespace VoicePager.Tests
         {
             Open();
             Assert.StartsWith("Seldarix 7 CPS: Communication Error #1", Assert.Single(Run("readToolStripMenuItem")));
+            Assert.Equal(new[] { "System Configuration" }, Ui.Answering(Menu("serialPortToolStripMenuItem").PerformClick, dialog =>
+            {
+                Assert.Empty(Ui.Find<ComboBox>(dialog, "cmbComPort").Items);
+                Ui.Raise(Ui.Find<Button>(dialog, "btnCancel"), "OnClick", EventArgs.Empty);
+            }));
 
             using (Cradle cradle = new Cradle())
             {

@@ -48,7 +48,7 @@ namespace VoicePager
                 lblComPort.Enabled = false;
                 cmbComPort.Enabled = false;
                 chkAuto.Checked = true;
-                if (_regComPort == "")
+                if (_regComPort == "" && cmbComPort.Items.Count > 0)
                 {
                     // default
                     cmbComPort.SelectedIndex = 0;
@@ -116,11 +116,11 @@ namespace VoicePager
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Cancel leaves AUTO untouched but still stores the selected port when it differs from
-            // COM.
+            // Cancel leaves AUTO untouched but still stores the selected port, if any, when it
+            // differs from COM.
             string _regcomport = registryKey.GetValue("COM", "").ToString();
-            string _sel_comname = cmbComPort.SelectedItem.ToString();
-            if (_regcomport != _sel_comname)
+            string _sel_comname = Convert.ToString(cmbComPort.SelectedItem);
+            if (_sel_comname != "" && _regcomport != _sel_comname)
             {
                 registryKey.SetValue("COM", _sel_comname);
             }
