@@ -91,6 +91,20 @@ namespace VoicePager.Tests
         }
 
         [Fact]
+        public void TonePickerPutsTheChosenToneIntoTheBoxAndTheImage()
+        {
+            Ui.Answering(() => Ui.Raise(Find<Button>("btnTone1Call1"), "OnClick", EventArgs.Empty), picker =>
+            {
+                Assert.IsType<FrmPritatro>(picker);
+                Ui.Find<RadioButton>(picker, "radioBtn5").Checked = true;
+                Ui.Raise(Ui.Find<Button>(picker, "btnOK"), "OnClick", EventArgs.Empty);
+            });
+
+            Assert.Equal("410.8", Find<TextBox>("txtTone1Call1").Text);
+            Assert.Equal(4108, EEPDefine.eepromTemp[784] + EEPDefine.eepromTemp[785] * 256);
+        }
+
+        [Fact]
         public void ToneOutOfRangeOrTooCloseToItsPartnerIsRefused()
         {
             TextBox tone1 = Find<TextBox>("txtTone1Call1");

@@ -82,6 +82,11 @@ namespace VoicePager.Tests
                 Assert.Equal(EEPDefine.eepromTemp, written);
                 Assert.Equal((205100000 / 5000) / 128, written[770] + written[771] * 256);
                 Assert.False(UserVariable.isModified);
+
+                window.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
+                    .Single(m => m.Name == "channel2ToolStripMenuItem").PerformClick();
+                Assert.Equal("Channel 2", channel.Text);
+                Assert.Equal("", Ui.Find<TextBox>(channel, "txtFrequency").Text);
                 window.Close();
             }
         }
