@@ -31,20 +31,19 @@ namespace CPS2000
         {
             string[] lines = File.ReadAllLines(path);
             if (!append) sections.Clear();
-            string section = "";
+            Dictionary<string, IniValue> section = null;
             foreach (string raw in lines)
             {
                 string line = raw.Trim();
                 if (line == "" || line.StartsWith(";") || line.StartsWith("#")) continue;
                 if (line.StartsWith("[") && line.EndsWith("]"))
                 {
-                    section = line.Substring(1, line.Length - 2).Trim();
-                    if (!sections.ContainsKey(section)) sections[section] = new Dictionary<string, IniValue>();
+                    section = this[line.Substring(1, line.Length - 2).Trim()];
                     continue;
                 }
                 int eq = line.IndexOf('=');
                 if (eq < 0) continue;
-                this[section][line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+                (section ?? this[""])[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
             }
         }
 
