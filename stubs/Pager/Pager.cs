@@ -42,7 +42,10 @@ namespace Pager
             {
                 switch (args[i])
                 {
-                    case "--memory": Array.Copy(File.ReadAllBytes(args[i + 1]), pager.memory, Math.Min(16384, new FileInfo(args[i + 1]).Length)); break;
+                    case "--memory":
+                        byte[] file = File.ReadAllBytes(args[i + 1]);
+                        Array.Copy(file, pager.memory, Math.Min(pager.memory.Length, file.Length));
+                        break;
                     case "--firmware": pager.firmware = Encoding.ASCII.GetBytes(args[i + 1].PadRight(5).Substring(0, 5)); break;
                     case "--messages": pager.messageTotal = uint.Parse(args[i + 1]); break;
                     case "--successes": pager.successCount = ushort.Parse(args[i + 1]); break;
@@ -178,7 +181,10 @@ namespace Pager
             return reply;
         }
 
-        private byte[] Page(int sector, int page)
+        /// <summary>
+        /// A flash sector, erased (0xFF) until it is written.
+        /// </summary>
+        private byte[] Sector(int sector)
         {
             byte[] data;
             if (!flash.TryGetValue(sector, out data))
@@ -187,9 +193,7 @@ namespace Pager
                 for (int i = 0; i < SECTOR; i++) data[i] = 0xFF;
                 flash[sector] = data;
             }
-            byte[] result = new byte[PAGE];
-            Array.Copy(data, page * PAGE, result, 0, PAGE);
-            return result;
+            return data;
         }
 
         private byte[] Answer(byte node, byte cmd, byte[] f)
@@ -223,11 +227,10 @@ namespace Pager
                     for (int s = first; s <= last; s++) flash.Remove(s);
                     return Served("Erase sectors " + first + "-" + last, Reply(ACK));
                 case 0xA2:
-                    return Served("Read flash sector " + (f[5] << 8 | f[6]) + " page " + f[7], Reply(0xA3, new byte[] { 2, 3 }.Concat(Slice(f, 5, 3)).Concat(Page(f[5] << 8 | f[6], f[7]))));
+                    return Served("Read flash sector " + (f[5] << 8 | f[6]) + " page " + f[7], Reply(0xA3, new byte[] { 2, 3 }.Concat(Slice(f, 5, 3)).Concat(Slice(Sector(f[5] << 8 | f[6]), f[7] * PAGE, PAGE))));
                 case 0xA1:
                     int sector = f[5] << 8 | f[6];
-                    Page(sector, 0);
-                    Array.Copy(f, 8, flash[sector], f[7] * PAGE, Math.Min(f.Length - 10, SECTOR - f[7] * PAGE));
+                    Array.Copy(f, 8, Sector(sector), f[7] * PAGE, Math.Min(f.Length - 10, SECTOR - f[7] * PAGE));
                     return Served("Write flash sector " + sector + " page " + f[7], Reply(ACK));
                 case 0xB5:
                     return Served("Play alert " + f[5], Reply(ACK));

@@ -144,7 +144,6 @@ namespace System.Management
             {
                 ManagementObject device = new ManagementObject();
                 device.properties["PnpDeviceID"] = path;
-                device.properties["DeviceID"] = path;
                 object caption = key.GetValue("FriendlyName") ?? key.GetValue("DeviceDesc");
                 if (caption != null) device.properties["Caption"] = caption.ToString();
                 object description = key.GetValue("DeviceDesc");
