@@ -48,8 +48,7 @@ namespace VoicePager.Tests
 
         private ToolStripMenuItem Menu(string name)
         {
-            return window.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Name == name);
+            return Ui.MenuItem(window, name);
         }
 
         /// <summary>

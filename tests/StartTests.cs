@@ -73,9 +73,7 @@ namespace VoicePager.Tests
                 Assert.Equal("1006.9", Ui.Find<TextBox>(channel, "txtTone1Call1").Text);
 
                 Ui.Enter(Ui.Find<TextBox>(channel, "txtFrequency"), "160.000");
-                ToolStripMenuItem saveAs = window.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                    .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Name == "saveAsToolStripMenuItem");
-                Ui.Answering(saveAs.PerformClick, dialog => SaveFileDialogAnswer(dialog, saved));
+                Ui.Answering(Ui.MenuItem(window, "saveAsToolStripMenuItem").PerformClick, dialog => SaveFileDialogAnswer(dialog, saved));
 
                 byte[] written = File.ReadAllBytes(saved);
                 Assert.Equal(16384, written.Length);
@@ -83,8 +81,7 @@ namespace VoicePager.Tests
                 Assert.Equal((205100000 / 5000) / 128, written[770] + written[771] * 256);
                 Assert.False(UserVariable.isModified);
 
-                window.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-                    .Single(m => m.Name == "channel2ToolStripMenuItem").PerformClick();
+                Ui.MenuItem(window, "channel2ToolStripMenuItem").PerformClick();
                 Assert.Equal("Channel 2", channel.Text);
                 Assert.Equal("", Ui.Find<TextBox>(channel, "txtFrequency").Text);
                 window.Close();

@@ -22,6 +22,15 @@ namespace VoicePager.Tests
         }
 
         /// <summary>
+        /// An item of one of the window's menus, by name.
+        /// </summary>
+        public static ToolStripMenuItem MenuItem(Form window, string name)
+        {
+            return window.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).Single(m => m.Name == name);
+        }
+
+        /// <summary>
         /// Calls a control's protected On... method, which raises the event to its handlers.
         /// </summary>
         public static void Raise(Control control, string method, EventArgs e)
