@@ -52,12 +52,14 @@ namespace VoicePager.Tests
         }
 
         /// <summary>
-        /// Runs a menu item; the progress window runs to its end, message boxes are closed.
+        /// Runs a menu item; the progress window runs to its end, message boxes are closed once its
+        /// worker has ended.
         /// </summary>
         private string[] Run(string menu)
         {
             FrmProgressBar progress = null;
-            List<string> seen = Ui.Answering(Menu(menu).PerformClick, form => progress = form as FrmProgressBar ?? progress);
+            List<string> seen = Ui.Answering(Menu(menu).PerformClick, form => progress = form as FrmProgressBar ?? progress, DialogResult.OK,
+                () => Application.OpenForms.OfType<FrmProgressBar>().Any(form => Worker(form, typeof(FrmProgressBar)).IsAlive));
             if (progress != null)
             {
                 // The progress window's worker can end after the window has gone.
@@ -66,12 +68,17 @@ namespace VoicePager.Tests
             return seen.Where(t => t != "Progress Indicator").ToArray();
         }
 
+        private static Thread Worker(Form form, Type type)
+        {
+            return (Thread)type.GetField("thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
         /// <summary>
         /// Waits, answering message boxes, until the worker thread of a window has ended.
         /// </summary>
         private static void WaitFor(Form form, Type type, List<string> seen)
         {
-            Thread worker = (Thread)type.GetField("thread", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Thread worker = Worker(form, type);
             seen.AddRange(Ui.Answering(() =>
             {
                 while (worker != null && worker.IsAlive)
@@ -95,7 +102,12 @@ namespace VoicePager.Tests
             Assert.Equal(memory.Skip(256).Take(75), EEPDefine.EEPROM.Skip(256).Take(75));
             Assert.Equal("02.15", Encoding.ASCII.GetString(EEPDefine.EEPROM, 331, 5));
             Assert.Equal(memory.Skip(336).Take(1792 - 336), EEPDefine.EEPROM.Skip(336).Take(1792 - 336));
-            Assert.Equal(memory.Skip(256).Take(768 - 256), EEPDefine.eepromTemp.Skip(256).Take(768 - 256));
+            Assert.Equal(EEPDefine.EEPROM.Skip(256).Take(768 - 256), EEPDefine.eepromTemp.Skip(256).Take(768 - 256));
+
+            string saved = Path.Combine(Path.GetTempPath(), "read-settings.bin");
+            File.Delete(saved);
+            Ui.Answering(Menu("saveAsToolStripMenuItem").PerformClick, dialog => StartTests.SaveFileDialogAnswer(dialog, saved));
+            Assert.Equal("02.15", Encoding.ASCII.GetString(File.ReadAllBytes(saved), 331, 5));
         }
 
         [Fact]
@@ -266,6 +278,7 @@ namespace VoicePager.Tests
             {
                 cradle.Pause(true);
                 Assert.StartsWith("Seldarix 7 CPS: Communication Error #2", Run("readToolStripMenuItem")[0]);
+                Assert.True(window.Enabled);
                 Assert.False(MDIParent1.bRead_Success);
                 cradle.Pause(false);
             }

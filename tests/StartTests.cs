@@ -91,7 +91,7 @@ namespace VoicePager.Tests
         /// <summary>
         /// Types the name into Mono's file dialog and presses its Save button.
         /// </summary>
-        private static void SaveFileDialogAnswer(Form dialog, string path)
+        internal static void SaveFileDialogAnswer(Form dialog, string path)
         {
             ComboBox name = dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
             name.Text = path;

@@ -50,19 +50,24 @@ namespace VoicePager.Tests
 
         /// <summary>
         /// Runs action; each modal window it opens is passed to answer, or, for a message box or
-        /// when answer is null, closed with messageResult. Returns the captions of the windows seen,
-        /// with a message box's text after its caption.
+        /// when answer is null, closed with messageResult. A message box of this thread stays open
+        /// while busy is true and one tick after, as a user leaves it open. Returns the captions of
+        /// the windows seen, with a message box's text after its caption.
         /// </summary>
-        public static List<string> Answering(Action action, Action<Form> answer = null, DialogResult messageResult = DialogResult.OK)
+        public static List<string> Answering(Action action, Action<Form> answer = null, DialogResult messageResult = DialogResult.OK, Func<bool> busy = null)
         {
             List<string> seen = new List<string>();
             HashSet<Form> done = new HashSet<Form>();
             Timer timer = new Timer { Interval = 50 };
+            bool wasBusy = false;
             timer.Tick += (s, e) =>
             {
+                bool waiting = wasBusy;
+                wasBusy = busy != null && busy();
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!form.Modal || !form.Visible || done.Contains(form)) continue;
+                    if ((waiting || wasBusy) && !form.InvokeRequired && form.GetType().Name.Contains("MessageBox")) continue;
                     done.Add(form);
                     FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     seen.Add(message == null ? form.Text : form.Text + ": " + message.GetValue(form));

@@ -114,9 +114,10 @@ namespace VoicePager
         }
 
         /// <summary>
-        /// _continue is cleared and the port closed on the calling thread before the Close is
-        /// posted, which stops any loop that checks the flag. On the UI thread both steps run
-        /// again, so CloseSerialPort is called twice.
+        /// _continue is cleared and the port closed on the calling thread before the end of the
+        /// dialog is posted, which stops any loop that checks the flag. On the UI thread both steps
+        /// run again, so CloseSerialPort is called twice. Setting DialogResult ends the modal dialog
+        /// even when ShowMessageBox has hidden it, and Mono then enables the owner again.
         /// </summary>
         private void CloseDialog()
         {
@@ -130,7 +131,7 @@ namespace VoicePager
             else
             {
                 // Directly close the form if already on the UI thread
-                this.Close();
+                this.DialogResult = DialogResult.Cancel;
             }
         }
 

@@ -173,6 +173,9 @@ namespace VoicePager
             RunPagerOperation(1);
             if (bRead_Success)
             {
+                // The read stores the firmware version in EEPROM only, and Save As and Write start
+                // from eepromTemp.
+                Array.Copy(EEPDefine.EEPROM, EEPDefine.m_EEP_Firmware_Ver, EEPDefine.eepromTemp, EEPDefine.m_EEP_Firmware_Ver, 5);
                 ShowChannel(eachch);
             }
         }
