@@ -67,11 +67,12 @@ namespace VoicePager.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!form.Modal || !form.Visible || done.Contains(form)) continue;
-                    if ((waiting || wasBusy) && !form.InvokeRequired && form.GetType().Name.Contains("MessageBox")) continue;
+                    bool messageBox = form.GetType().Name.Contains("MessageBox");
+                    if (messageBox && (waiting || wasBusy) && !form.InvokeRequired) continue;
                     done.Add(form);
                     FieldInfo message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     seen.Add(message == null ? form.Text : form.Text + ": " + message.GetValue(form));
-                    if (answer != null && !form.GetType().Name.Contains("MessageBox")) answer(form);
+                    if (answer != null && !messageBox) answer(form);
                     else form.DialogResult = messageResult;
                 }
             };
