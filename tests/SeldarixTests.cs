@@ -34,7 +34,13 @@ namespace VoicePager.Tests
                 Assert.True(radio.Query_ProgramMode());
                 Assert.True(radio.Query_RadioReadMode());
                 Assert.True(radio.Query_SilenceAlert());
-                Assert.True(radio.Query_ChangeFunctionSwitch(2));
+                // The stand-in answers through socat, and on two cores, with the library's two
+                // polling loops busy, it often misses the function switch's 5 ms time-out.
+                Prtcl_Whole funcSW = Seldarix.EnterFuncSW;
+                Seldarix.EnterFuncSW.para.rTOT = 50;
+                bool switched = radio.Query_ChangeFunctionSwitch(2);
+                Seldarix.EnterFuncSW = funcSW;
+                Assert.True(switched);
                 Assert.True(radio.Query_ISDStop());
 
                 byte[] body = new byte[4];
