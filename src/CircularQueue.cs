@@ -16,8 +16,7 @@ public class CircularQueue
         private readonly int queueSize;
 
         /// <summary>
-        /// Only EnQueue, Front and IsEmpty take this lock; the other members read and write the
-        /// indices without it.
+        /// EnQueue, DeQueue, Front, IsEmpty and Clear take this lock.
         /// </summary>
         private object lockObject = new object();
 
@@ -49,16 +48,19 @@ public class CircularQueue
         /// </summary>
         public bool EnQueue(byte value)
         {
-            // There is no fullness check, so once k bytes are unread the next write overwrites the
-            // oldest unread slot.
+            // Once k bytes are unread the byte is refused, so no unread slot is overwritten.
             lock (lockObject)
             {
+                if (IsFull() == true)
+                {
+                    return false;
+                }
+
                 rearIndex = IncreaseIndex(rearIndex);
 
                 queue[rearIndex] = value;
 
-                // Counts every write and is never decremented by reads; only Clear and the reset
-                // paths in DeQueue zero it.
+                // Counts the unread bytes: Front takes one off, Clear and DeQueue's resets zero it.
                 ++queueUsed;
             }
 
@@ -71,20 +73,24 @@ public class CircularQueue
         /// </summary>
         public bool DeQueue()
         {
-            // Equal indices count as empty, so this branch also covers a fully drained buffer.
-            if (IsEmpty() == true)
+            lock (lockObject)
             {
-                queueUsed = 0;
-                return false;
-            }
+                // No unread byte counts as empty, so this branch also covers a fully drained buffer.
+                if (IsEmpty() == true)
+                {
+                    queueUsed = 0;
+                    return false;
+                }
 
-            if (rearIndex == frontIndex)
-            {
-                //큐를 리셋해준다.
-                rearIndex = -1;
-                frontIndex = -1;
-                queueUsed = 0;
-                return false;
+                // Equal indices with unread bytes mean a full buffer, which is not reset.
+                if (rearIndex == frontIndex && queueUsed == 0)
+                {
+                    //큐를 리셋해준다.
+                    rearIndex = -1;
+                    frontIndex = -1;
+                    queueUsed = 0;
+                    return false;
+                }
             }
 
             return true;
@@ -102,6 +108,7 @@ public class CircularQueue
             {
                 frontIndex = IncreaseIndex(frontIndex);
                 ret = queue[frontIndex];
+                --queueUsed;
             }
 
             return ret;
@@ -127,13 +134,16 @@ public class CircularQueue
         /// </summary>
         public void Clear()
         {
-            rearIndex = -1;
-            frontIndex = -1;
+            lock (lockObject)
+            {
+                rearIndex = -1;
+                frontIndex = -1;
 
-            queueUsed = 0;
+                queueUsed = 0;
 
-            // Replaces the array with a fresh one filled with 0xFF instead of reusing the old one.
-            queue = Enumerable.Repeat((byte)0xFF, queueSize).ToArray();
+                // Replaces the array with a fresh one filled with 0xFF instead of reusing the old one.
+                queue = Enumerable.Repeat((byte)0xFF, queueSize).ToArray();
+            }
         }
 
         /// <summary>
@@ -148,7 +158,8 @@ public class CircularQueue
                     return true;
                 }
 
-                if(rearIndex == frontIndex)
+                // Equal indices alone can also mean a full buffer, so the unread count decides.
+                if(queueUsed == 0)
                 {
                     return true;
                 }
@@ -162,8 +173,8 @@ public class CircularQueue
         /// </summary>
         public bool IsFull()
         {
-          // With k = 4, front = 0 and rear = 3 this reports full.
-          return frontIndex == IncreaseIndex(rearIndex);
+          // Full once all k slots hold unread bytes.
+          return queueUsed == queueSize;
       }
 
       /// <summary>

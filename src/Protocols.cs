@@ -140,8 +140,8 @@ public class Protocols : abProtocols
     }
     /// <summary>
     /// Runs on thre_worker and moves every received byte into queBuf until stopMonitorSerialReceive
-    /// is set. An IOException closes the port from this thread. Other exceptions are ignored and
-    /// polling continues, which busy-waits with no sleep.
+    /// is set. An IOException closes the port from this thread, and a port closed under it ends
+    /// the loop. Other exceptions are ignored and polling continues, which busy-waits with no sleep.
     /// </summary>
     public void Monitor_SerialCom_ReceiveProcess()
     {
@@ -158,6 +158,11 @@ public class Protocols : abProtocols
             catch (System.IO.IOException)
             {
                 this.Close_Serial_Port();
+                break;
+            }
+            catch (InvalidOperationException)
+            {
+                // The port is closed, so there is nothing left to read.
                 break;
             }
             catch

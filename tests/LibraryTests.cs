@@ -89,6 +89,10 @@ namespace VoicePager.Tests
             timer.Set_Start_ProgressTime();
             Assert.EndsWith("25.00%", timer.Calc_Process_Time(25, 100));
             Assert.Matches(@"^ \d\d\.\d\d\ds$", timer.GetElapsedTimeString());
+            // A run of a minute or more keeps its minutes.
+            typeof(RunTimer).GetField("runStarttTime", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(timer, DateTime.Now.Ticks - TimeSpan.FromSeconds(75.5).Ticks);
+            Assert.StartsWith(" 75.5", timer.GetElapsedTimeString());
 
             CircularQueue queue = new CircularQueue(4);
             Assert.True(queue.IsEmpty());
@@ -102,6 +106,15 @@ namespace VoicePager.Tests
             Assert.Equal(4, queue.Front());
             Assert.Equal(5, queue.Front());
             Assert.True(queue.IsEmpty());
+
+            // Four unread bytes fill it: a fifth is refused, and reads count down.
+            for (byte b = 6; b <= 9; b++) Assert.True(queue.EnQueue(b));
+            Assert.True(queue.IsFull());
+            Assert.False(queue.IsEmpty());
+            Assert.False(queue.EnQueue(10));
+            Assert.Equal(6, queue.Front());
+            Assert.Equal(3, queue.GetQueuedCount());
+            Assert.False(queue.IsFull());
         }
 
         private static byte[] Slice(byte[] buffer, int length)

@@ -71,8 +71,8 @@ namespace CPS2000
         public string GetElapsedTimeString()
         {
             TimeSpan totalSpan = new TimeSpan(DateTime.Now.Ticks - this.runStarttTime);
-            // ss shows only the seconds component. A 75.5 s run shows as "15.500s".
-            return " " + totalSpan.ToString(@"ss\.fff") + "s";
+            // The whole run in seconds, so a 75.5 s run shows as "75.500s".
+            return " " + totalSpan.TotalSeconds.ToString("00.000", System.Globalization.CultureInfo.InvariantCulture) + "s";
         }
 
         public TimeSpan GetElapsedTime()

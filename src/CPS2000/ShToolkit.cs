@@ -230,9 +230,9 @@ namespace CPS2000
                     {
                         fileFullPath = ofd.FileName;
                         fileNameOnly = ofd.SafeFileName;
-                        // Removing the file name leaves the folder path with its trailing
-                        // separator.
-                        fileFolder = fileFullPath.Replace(fileNameOnly, "");
+                        // Cutting the file name off the end leaves the folder path with its
+                        // trailing separator.
+                        fileFolder = fileFullPath.Substring(0, fileFullPath.Length - fileNameOnly.Length);
 
                         // Bynary file structure
                         dataBytes = File.ReadAllBytes(fileFullPath);
