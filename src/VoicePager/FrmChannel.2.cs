@@ -170,7 +170,7 @@ namespace VoicePager
             else if (cmbOption.SelectedIndex == 6) //S+G
             {
                 // S+G: the first call's second tone is compared with the first group tone.
-                if (tone2Call1 != gCall1 && call == 1)
+                if (tone2Call1 != gCall1 && call == 0)
                 {
                     tonediff = gCall1 * 0.0155;
                     if (gCall1 - tonediff < tone2Call1 && gCall1 + tonediff > tone2Call1)

@@ -807,11 +807,10 @@ namespace VoicePager
                         Tone1Call_Setting(txtTone1Call2.Text, txtTone2Call2.Text, 1);
                     }
 
-                    // When group 1 is out of step, it is slot 1's first-tone setting that runs
-                    // again.
+                    // When group 1 is out of step, slot 0's second-tone setting runs again.
                     if (txtGroupCall1.Text != txtTone2Call1.Text)
                     {
-                        Tone1Call_Setting(txtTone1Call2.Text, txtTone2Call2.Text, 1);
+                        Tone2Call_Setting(txtTone1Call1.Text, txtTone2Call1.Text, 0);
                     }
                     txtTone2Call2.Text = txtTone2Call1.Text;
                     // Row 2's second tone and group 1 both take row 1's second tone, so all three

@@ -162,6 +162,7 @@ namespace VoicePager {
                 FrmFalsingAj child = new FrmFalsingAj(this.nEachCh);
                 child.StartPosition = FormStartPosition.CenterParent;
                 child.ShowDialog();
+                child.Dispose();
             }
         }
 

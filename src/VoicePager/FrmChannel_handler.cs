@@ -162,8 +162,8 @@ namespace VoicePager
                 fTmp = (iTmp1 + iTmp2) * 128 * cnt;
                 // Band codes below 2 store frequency plus 45.1 MHz, so it is subtracted here;
                 // other bands store it minus 45.1 MHz, so it is added back, matching
-                // RXFreq_Setting.
-                fRXFreq = (EEPDefine.eepromTemp[258] < 2) ? fTmp - 45100000 : fTmp + 45100000;
+                // RXFreq_Setting, which also takes the band code from the low nibble.
+                fRXFreq = ((EEPDefine.eepromTemp[258] & 0x0F) < 2) ? fTmp - 45100000 : fTmp + 45100000;
                 fRXFreq /= 1000000.0;
                 sPreFreq = fRXFreq.ToString("F6");
             }
@@ -425,12 +425,9 @@ namespace VoicePager
                     return;
                 }
 
-                // A failed play command returns without SetTimer, and the port stays open on that
-                // path.
-                if (!OnPlayMode())
-                {
-                    return;
-                }
+                // A failed play command goes on to SetTimer and the port's close below, as a played
+                // one does, so the buttons come back.
+                OnPlayMode();
             }
             catch (Exception ex)
             {
@@ -477,8 +474,8 @@ namespace VoicePager
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             decimal d;
-            // Ctrl+V is swallowed unless the clipboard parses as a decimal, so pasted text cannot
-            // put non-numbers into the boxes.
+            // Ctrl+V is swallowed unless the clipboard parses as a decimal. The text it makes can
+            // still be no number, such as a second dot, which RXFreq_Setting puts back.
             if (keyData == (Keys.Control | Keys.V))
             {
                 if (!decimal.TryParse(Clipboard.GetText(), out d))
@@ -558,14 +555,14 @@ namespace VoicePager
             double band_min = band - 1.0;
             double band_max = iTmp + 1.0;
 
-            // Rx Frequency input 
-            if (this.txtFrequency.Text == "" || this.txtFrequency.Text == ".")
+            // Rx Frequency input; text that is no number, such as a paste that left two dots, puts
+            // the previous value back too.
+            double fRXFreq;
+            if (this.txtFrequency.Text == "" || this.txtFrequency.Text == "." || !double.TryParse(this.txtFrequency.Text, out fRXFreq))
             {
                 this.txtFrequency.Text = sPreFreq;
                 return;
             }
-
-            double fRXFreq = Convert.ToDouble(this.txtFrequency.Text);
 
             // 앞뒤로 1MHz 여유를 둔다.
             if (band_min > fRXFreq || band_max < fRXFreq)

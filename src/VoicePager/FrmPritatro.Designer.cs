@@ -774,7 +774,7 @@ namespace VoicePager
             this.radioBtn75.Location = new System.Drawing.Point(11, 151);
             this.radioBtn75.Name     = "radioBtn75";
             this.radioBtn75.Size     = new System.Drawing.Size(87, 19);
-            this.radioBtn75.TabIndex = 74;
+            this.radioBtn75.TabIndex = 75;
             this.radioBtn75.TabStop  = true;
             this.radioBtn75.Text     = "2155.6 (204)";
             this.radioBtn75.UseVisualStyleBackColor = true;

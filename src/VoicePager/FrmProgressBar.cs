@@ -60,7 +60,9 @@ namespace VoicePager
             SerialCommunication._waitAckHandle = new ManualResetEvent(false);
             SerialCommunication._continue = true;
 
-            string _auto = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Pritatro\\Seldarix 7 CPS\\Settings").GetValue("AUTO", "").ToString();
+            string _auto;
+            using (RegistryKey settings = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Pritatro\\Seldarix 7 CPS\\Settings"))
+                _auto = settings.GetValue("AUTO", "").ToString();
             List< string> _SerialList = SerialCommunication.GetSerialPort();
 
             // The port scan runs on the UI thread before the form is shown. It runs only when more
@@ -89,9 +91,9 @@ namespace VoicePager
             }
 
             // From here all serial traffic is on this thread, and UI changes go through
-            // BeginInvoke.
+            // BeginInvoke. It starts once the dialog is shown, so its window handle exists by then.
             thread = new Thread(new ThreadStart(ThreadFunction));
-            thread.Start();
+            this.Shown += (sender, e) => thread.Start();
         }        
 
         /// <summary>
@@ -145,8 +147,8 @@ namespace VoicePager
             {
                 // value must stay within 0..100, the designer-default range, or the Value setter
                 // throws.
-                progressBar1.Value = value;
                 progressBar1.PerformStep();
+                progressBar1.Value = value;
                 lblprogress.Text = status + value.ToString() + "%";
             }
         }

@@ -105,10 +105,11 @@ namespace VoicePager
             else
             {
                 registryKey.SetValue("AUTO", "No");
-                // COM is written only in manual mode; choosing auto keeps the previously stored
-                // port.
-                string _regcomport = cmbComPort.SelectedItem.ToString();
-                registryKey.SetValue("COM", _regcomport);
+                // COM is written only in manual mode with a port selected; choosing auto keeps the
+                // previously stored port.
+                string _regcomport = Convert.ToString(cmbComPort.SelectedItem);
+                if (_regcomport != "")
+                    registryKey.SetValue("COM", _regcomport);
             }
 
             Close();
@@ -132,6 +133,10 @@ namespace VoicePager
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                registryKey.Close();
             }
             base.Dispose(disposing);
         }

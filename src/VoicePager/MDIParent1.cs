@@ -208,7 +208,8 @@ namespace VoicePager
 
         private void serialPortToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmSerial().ShowDialog(this);
+            using (FrmSerial serial = new FrmSerial())
+                serial.ShowDialog(this);
         }
     }
 }

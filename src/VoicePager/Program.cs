@@ -10,6 +10,7 @@ using Microsoft.Win32.SafeHandles;
 using static VoicePager.UserVariable;
 using Microsoft.Win32;
 using System.Threading;
+using System.Globalization;
 
 namespace VoicePager
 {
@@ -23,6 +24,10 @@ namespace VoicePager
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Numbers are typed, shown and kept in the tone tables with a point, so they are read
+            // and written the same way whatever the machine's culture.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
 
             Application.Run(new FrmSplash());
             if (args.Length > 0)
@@ -352,6 +357,10 @@ namespace VoicePager
         public static int _statusOutcome = 0;
         public static bool _continue = false;
         public static byte[] _responseBuffer = new byte[576];
+        /// <summary>
+        /// Bytes received since the last command was sent, since a reply can arrive in pieces.
+        /// </summary>
+        private static List<byte> _received = new List<byte>();
         #endregion
         [DllImport("kernel32.dll")]
         private static extern bool SetCommMask(
@@ -379,6 +388,7 @@ namespace VoicePager
                     // The response buffer is cleared before each send so a stale payload is not
                     // read as a new reply.
                     Array.Clear(_responseBuffer, 0, _responseBuffer.Length);
+                    lock (_received) _received.Clear();
 
                     // Reset before writing, so that an ACK arriving quickly after the write is not
                     // lost.
@@ -419,6 +429,7 @@ namespace VoicePager
             RegistryKey serialKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\Pritatro\\Seldarix 7 CPS\\Settings");
             string _isAuto = serialKey.GetValue("AUTO", "").ToString();
             string _com = serialKey.GetValue("COM", "").ToString();
+            serialKey.Close();
 
 
             List<string> portNames = SerialCommunication.GetSerialPort();
@@ -532,8 +543,9 @@ namespace VoicePager
 
             try
             {
-                ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'");
-                foreach (ManagementObject queryObj in searcher.Get())
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM Win32_PnPEntity WHERE Caption like '%(COM%'"))
+                using (ManagementObjectCollection found = searcher.Get())
+                foreach (ManagementObject queryObj in found)
                 {
                     if (queryObj["Caption"].ToString().Contains("COM"))
                     {
@@ -561,9 +573,10 @@ namespace VoicePager
         }
         
         /// <summary>
-        /// Runs on the port's worker thread. The 20 ms sleep lets the rest of a reply arrive so
-        /// that one read usually holds a whole frame. Only a valid frame releases the waiting
-        /// SendCommand.
+        /// Runs on the port's worker thread. The 20 ms sleep lets more of a reply arrive; each read
+        /// is added to the bytes received since the command was sent, and those are parsed again,
+        /// so a reply that comes in pieces is found once its last piece is in. Only a valid frame
+        /// releases the waiting SendCommand.
         /// </summary>
         private static void DataReceivedHandler(object sender, SerialDataReceivedEventArgs e)
         {
@@ -578,6 +591,11 @@ namespace VoicePager
                     return;
                 byte[] buffer = new byte[dataLength];               
                 _serialPort.Read(buffer,0, dataLength);
+                lock (_received)
+                {
+                    _received.AddRange(buffer);
+                    buffer = _received.ToArray();
+                }
                 if (AnalyzeResponse(buffer))
                 {
                     _waitAckHandle.Set();
@@ -590,10 +608,10 @@ namespace VoicePager
             }
         }
         /// <summary>
-        /// Parses one received chunk as a frame: 0x02, 0x80, a reply code, optional address and
-        /// length, payload, an additive checksum over everything after 0x02, then 0x03. It returns
-        /// true only on a full frame with a matching checksum; a frame split across two chunks is
-        /// not recognised because parser state starts fresh on each call.
+        /// Parses the bytes received so far as a frame: 0x02, 0x80, a reply code, optional address
+        /// and length, payload, an additive checksum over everything after 0x02, then 0x03. It
+        /// returns true only on a full frame with a matching checksum; parser state starts fresh on
+        /// each call, so the caller passes every byte received since the command.
         /// </summary>
         private static bool AnalyzeResponse(byte[] buffer)
         {
@@ -793,18 +811,12 @@ namespace VoicePager
 
                             txSum += buffer[length];
                             break;
-                        // EEPROM data lands directly in both EEPROM and eepromTemp at the address
-                        // taken from the frame, before the checksum is verified. A bad frame can
-                        // therefore still overwrite memory.
+                        // EEPROM data waits in _responseBuffer until the checksum and end byte are
+                        // verified, so a bad frame cannot overwrite memory.
                         case 7:                           
                             txSum += buffer[length];
                             _responseBuffer[cnt] = buffer[length];
-                            if (_statusOutcome == 131)
-                            {
-                                EEPDefine.EEPROM[(address + cnt)] = _responseBuffer[cnt];
-                                EEPDefine.eepromTemp[(address + cnt)] = EEPDefine.EEPROM[(address + cnt)];
-                            }
-                            else if (_statusOutcome == 132)
+                            if (_statusOutcome == 132)
                             {
                                 if (cnt > 2)
                                 {
@@ -834,6 +846,13 @@ namespace VoicePager
                         case 9:
                             if (buffer[length] == 3)
                             {
+                                // EEPROM data lands in both EEPROM and eepromTemp at the address
+                                // taken from the frame.
+                                if (_statusOutcome == 131)
+                                {
+                                    Array.Copy(_responseBuffer, 0, EEPDefine.EEPROM, address, rx_len);
+                                    Array.Copy(_responseBuffer, 0, EEPDefine.eepromTemp, address, rx_len);
+                                }
                                 return true;
                             }
                             else

@@ -57,6 +57,7 @@ namespace VoicePager
                 // last picker of that type set.
                 if (fr1.ShowDialog() == DialogResult.OK)
                     textTone1Call[icall].Text = FrmPritatro.strFreq;
+                fr1.Dispose();
             }
             else if (systype == 1)
             {
@@ -67,6 +68,7 @@ namespace VoicePager
 
                 if (fr2.ShowDialog() == DialogResult.OK)
                     textTone1Call[icall].Text = FrmGE.strFreq;
+                fr2.Dispose();
             }
             else if (systype == 2 || systype == 4)
             {
@@ -77,6 +79,7 @@ namespace VoicePager
 
                 if (fr3.ShowDialog() == DialogResult.OK)
                     textTone1Call[icall].Text = FrmPlectron.strFreq;
+                fr3.Dispose();
             }
             else return;
 
@@ -137,6 +140,7 @@ namespace VoicePager
 
                 if (fr1.ShowDialog() == DialogResult.OK)
                     textTone2Call[icall].Text = FrmPritatro.strFreq;
+                fr1.Dispose();
             }
             else if (systype == 1)
             {
@@ -147,6 +151,7 @@ namespace VoicePager
 
                 if (fr2.ShowDialog() == DialogResult.OK)
                     textTone2Call[icall].Text = FrmGE.strFreq;
+                fr2.Dispose();
             }
             else if (systype == 2 || systype == 4)
             {
@@ -157,6 +162,7 @@ namespace VoicePager
 
                 if (fr3.ShowDialog() == DialogResult.OK)
                     textTone2Call[icall].Text = FrmPlectron.strFreq;
+                fr3.Dispose();
             }
             else return;
 
@@ -216,6 +222,7 @@ namespace VoicePager
 
                 if (fr1.ShowDialog() == DialogResult.OK)
                     textGroupCall[icall].Text = FrmPritatro.strFreq;
+                fr1.Dispose();
             }
             else if (systype == 1)
             {
@@ -226,6 +233,7 @@ namespace VoicePager
 
                 if (fr2.ShowDialog() == DialogResult.OK)
                     textGroupCall[icall].Text = FrmGE.strFreq;
+                fr2.Dispose();
             }
             else if (systype == 2 || systype == 4)
             {
@@ -236,6 +244,7 @@ namespace VoicePager
 
                 if (fr3.ShowDialog() == DialogResult.OK)
                     textGroupCall[icall].Text = FrmPlectron.strFreq;
+                fr3.Dispose();
             }
         }
 
