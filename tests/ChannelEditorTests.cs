@@ -58,6 +58,11 @@ namespace VoicePager.Tests
             ShowChannel();
             Assert.Equal("155.000000", frequency.Text);
             Assert.False(UserVariable.isModified);
+
+            // The band code is the low nibble, whatever the high one holds.
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_Band] = 0x11;
+            ShowChannel();
+            Assert.Equal("155.000000", frequency.Text);
         }
 
         [Fact]
@@ -69,6 +74,9 @@ namespace VoicePager.Tests
             Assert.StartsWith("Frequency Error: ", Assert.Single(Ui.Answering(() => Ui.Enter(frequency, "200"))));
             Assert.Equal("155.000000", frequency.Text);
             Assert.StartsWith("Frequency: ", Assert.Single(Ui.Answering(() => Ui.Enter(frequency, "155.0011"))));
+            Assert.Equal("155.000000", frequency.Text);
+            // A paste of "1.5" into "155.000" leaves no number.
+            Ui.Enter(frequency, "155.0001.5");
             Assert.Equal("155.000000", frequency.Text);
             Assert.Equal(0x38, EEPDefine.eepromTemp[770]);
         }
@@ -88,6 +96,13 @@ namespace VoicePager.Tests
             Find<ComboBox>("cmbToneSystem").SelectedIndex = 1;
             Ui.Enter(tone1, "520");
             Assert.Equal("517.5", tone1.Text);
+
+            // S+G, no table: address 1's tone 2 takes group tone 1 when within 1.55 % of it.
+            Find<ComboBox>("cmbToneSystem").SelectedIndex = 3;
+            Find<ComboBox>("cmbOption").SelectedIndex = 6;
+            Ui.Enter(Find<TextBox>("txtGroupCall1"), "1500");
+            Ui.Enter(Find<TextBox>("txtTone2Call1"), "1510");
+            Assert.Equal("1500.0", Find<TextBox>("txtTone2Call1").Text);
         }
 
         [Fact]

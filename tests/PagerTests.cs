@@ -93,7 +93,8 @@ namespace VoicePager.Tests
         public void ReadBringsThePagerMemoryAndFirmwareIntoTheImage()
         {
             byte[] memory = Cradle.Memory();
-            using (new Cradle(memory, "--firmware", "02.15"))
+            // Each reply comes in two pieces, as over a slow line.
+            using (new Cradle(memory, "--firmware", "02.15", "--gap", "60"))
             {
                 Open();
                 Assert.Empty(Run("readToolStripMenuItem"));
@@ -238,6 +239,28 @@ namespace VoicePager.Tests
                 Assert.Empty(seen);
                 Assert.Equal(new[] { "Radio info 0xC0", "Play alert 3" }, cradle.Log.Skip(1));
             }
+
+            // A play command the pager does not answer closes the port and brings the buttons back.
+            using (Cradle cradle = new Cradle(null, "--mute", "B5"))
+            {
+                Form channel = window.MdiChildren.Single();
+                Button play = Ui.Find<Button>(channel, "btnPlay1");
+                Func<bool> back = () =>
+                {
+                    for (int i = 0; i < 200 && !play.Enabled; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                    }
+                    return play.Enabled;
+                };
+                Assert.True(back());
+                Ui.Raise(play, "OnClick", EventArgs.Empty);
+                WaitFor(channel, typeof(FrmChannel), new List<string>());
+                Assert.Contains("Command 0xB5: muted, no reply", cradle.Log);
+                Assert.False(SerialCommunication._serialPort.IsOpen);
+                Assert.True(back());
+            }
         }
 
         [Fact]
@@ -282,6 +305,18 @@ namespace VoicePager.Tests
                 Assert.False(MDIParent1.bRead_Success);
                 cradle.Pause(false);
             }
+
+            // The progress window's worker waits until the window is shown.
+            using (FrmProgressBar progress = new FrmProgressBar())
+                Assert.Equal(ThreadState.Unstarted, Worker(progress, typeof(FrmProgressBar)).ThreadState);
+
+            // A fixed port is chosen with none listed: the dialog stores manual mode and closes.
+            Assert.Equal(new[] { "System Configuration" }, Ui.Answering(Menu("serialPortToolStripMenuItem").PerformClick, dialog =>
+            {
+                Ui.Find<CheckBox>(dialog, "chkAuto").Checked = false;
+                Ui.Raise(Ui.Find<Button>(dialog, "btnOK"), "OnClick", EventArgs.Empty);
+            }));
+            Assert.Equal("No", Registry.CurrentUser.CreateSubKey("SOFTWARE\\Pritatro\\Seldarix 7 CPS\\Settings").GetValue("AUTO"));
         }
 
         [Fact]

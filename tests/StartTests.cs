@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -38,7 +39,14 @@ namespace VoicePager.Tests
         public void StartShowsTheSplashThenTheMainWindowWithChannel1()
         {
             MethodInfo main = typeof(MDIParent1).Assembly.GetType("VoicePager.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
-            Thread ui = new Thread(() => main.Invoke(null, new object[] { new string[0] }));
+            string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, SettingsImage());
+            Thread ui = new Thread(() =>
+            {
+                // A machine whose culture writes numbers with a comma.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                main.Invoke(null, new object[] { new[] { path } });
+            });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
 
@@ -49,6 +57,15 @@ namespace VoicePager.Tests
                 WaitFor(() => (string)window.Invoke((Func<string>)(() => window.MdiChildren.Select(f => f.Text).FirstOrDefault(t => t == "Channel 1"))));
                 Assert.Empty(Application.OpenForms.OfType<FrmSplash>());
                 Assert.Equal("Seldarix 7 CPS", (string)window.Invoke((Func<string>)(() => window.Text)));
+                // Tones are shown, typed and snapped to their table with a point.
+                Assert.Equal("1006.9 1063.2", (string)window.Invoke((Func<string>)(() =>
+                {
+                    TextBox tone = Ui.Find<TextBox>(window.MdiChildren.Single(), "txtTone1Call1");
+                    string shown = tone.Text;
+                    Ui.Enter(tone, "1063");
+                    UserVariable.isModified = false;
+                    return shown + " " + tone.Text;
+                })));
             }
             finally
             {

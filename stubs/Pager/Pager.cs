@@ -4,10 +4,11 @@
 // key is removed when it stops (SIGINT or SIGTERM). It answers the program's frames (node 0x71) and
 // the CPS2000 library's (node 0x74) from its own memory: 16 KB of settings memory (optionally loaded
 // from a file), serial flash, the firmware version and message counters. A frame with a bad
-// checksum gets no reply. Each command served is printed on a line.
+// checksum gets no reply, nor does the command --mute names (hex). --gap MS writes each reply in
+// two halves MS apart, as a slow line delivers it. Each command served is printed on a line.
 //
 // Usage: mono Pager.exe [--memory FILE] [--firmware VERSION] [--messages N] [--successes N]
-//                       [--dir FOLDER] [--com N]
+//                       [--dir FOLDER] [--com N] [--mute CMD] [--gap MS]
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -31,6 +32,7 @@ namespace Pager
         private byte[] firmware = Encoding.ASCII.GetBytes("01.00");
         private uint messageTotal;
         private ushort successCount;
+        private int mute = -1, gap;
         private FileStream port;
 
         public static int Main(string[] args)
@@ -51,6 +53,8 @@ namespace Pager
                     case "--successes": pager.successCount = ushort.Parse(args[i + 1]); break;
                     case "--dir": folder = args[i + 1]; break;
                     case "--com": com = args[i + 1]; break;
+                    case "--mute": pager.mute = Convert.ToInt32(args[i + 1], 16); break;
+                    case "--gap": pager.gap = int.Parse(args[i + 1]); break;
                     default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
                 }
             }
@@ -155,8 +159,17 @@ namespace Pager
                 Console.WriteLine("Command 0x{0:X2}: bad checksum, no reply", frame[2]);
                 return true;
             }
+            if (frame[2] == mute)
+            {
+                Console.WriteLine("Command 0x{0:X2}: muted, no reply", frame[2]);
+                return true;
+            }
             byte[] reply = Answer(frame[1], frame[2], frame);
-            port.Write(reply, 0, reply.Length);
+            int half = gap > 0 ? reply.Length / 2 : reply.Length;
+            port.Write(reply, 0, half);
+            port.Flush();
+            Thread.Sleep(gap);
+            port.Write(reply, half, reply.Length - half);
             port.Flush();
             return true;
         }
