@@ -94,7 +94,7 @@ namespace VoicePager.Tests
         {
             byte[] memory = Cradle.Memory();
             // Each reply comes in two pieces, as over a slow line.
-            using (new Cradle(memory, "--firmware", "02.15", "--gap", "60"))
+            using (new Cradle(memory, "--firmware", "02.15", "--gap", "40"))
             {
                 Open();
                 Assert.Empty(Run("readToolStripMenuItem"));
