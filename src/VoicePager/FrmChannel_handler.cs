@@ -555,10 +555,10 @@ namespace VoicePager
             double band_min = band - 1.0;
             double band_max = iTmp + 1.0;
 
-            // Rx Frequency input; text that is no number, such as a paste that left two dots, puts
-            // the previous value back too.
+            // Rx Frequency input; text that is no number, such as "", "." or a paste that left two
+            // dots, puts the previous value back.
             double fRXFreq;
-            if (this.txtFrequency.Text == "" || this.txtFrequency.Text == "." || !double.TryParse(this.txtFrequency.Text, out fRXFreq))
+            if (!double.TryParse(this.txtFrequency.Text, out fRXFreq))
             {
                 this.txtFrequency.Text = sPreFreq;
                 return;
