@@ -7,8 +7,7 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
     /// <summary>
     /// Each command below is a fixed request frame, its expected reply frame and a Prtcl_Para,
     /// bundled in a Prtcl_Whole. Every frame starts with STX and ends with ETX. Requests carry
-    /// NODEt and replies NODEr as the second byte. The write methods spell these bytes out as 0x74
-    /// and 0x80 instead of using the constants, so a change to the constants does not reach them.
+    /// NODEt and replies NODEr as the second byte.
     /// </summary>
     public class Seldarix : Protocols
     {
@@ -33,38 +32,38 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
         /// </summary>
         public static Prtcl_Retry retryFlashWr = new Prtcl_Retry(RETRY_NUM, 200, false);
 
-        public static byte[] txReset = { 0x02, NODEt, 0x72, 0xCC, 0x03 };
-        public static byte[] ackReset = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txReset = { STX, NODEt, 0x72, 0xCC, ETX };
+        public static byte[] ackReset = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prReset = new Prtcl_Para(3, 3, 3, 50, 3, true);
         public static Prtcl_Whole EnterReset = new Prtcl_Whole(txReset, ackReset, prReset);
 
-        public static byte[] txReadMode = { 0x02, NODEt, 0x22, 0xCC, 0x03 };
-        public static byte[] ackReadMode = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txReadMode = { STX, NODEt, 0x22, 0xCC, ETX };
+        public static byte[] ackReadMode = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prReadMode = new Prtcl_Para(3, 3, 3, 50, 3, true);
         public static Prtcl_Whole EnterReadMode = new Prtcl_Whole(txReadMode, ackReadMode, prReadMode);
 
-        public static byte[] txFW = { 0x02, NODEt, 0x70, 0xCC, 0x03 };
+        public static byte[] txFW = { STX, NODEt, 0x70, 0xCC, ETX };
         /// <summary>
         /// The five 0xDD positions line up with the 5-byte buffer read in Query_RadioInformation.
         /// Resize both together.
         /// </summary>
-        public static byte[] ackFW = { 0x02, NODEr, 0x71, 0x00, 0x05, 0xDD, 0xDD, 0xDD, 0xDD, 0xDD, 0xCC, 0x03 };
+        public static byte[] ackFW = { STX, NODEr, 0x71, 0x00, 0x05, 0xDD, 0xDD, 0xDD, 0xDD, 0xDD, 0xCC, ETX };
         public static Prtcl_Para prFW = new Prtcl_Para(3, 5, 10, 50, 5, true);
         public static Prtcl_Whole EnterFwVer = new Prtcl_Whole(txFW, ackFW, prFW);
 
-        public static byte[] txIsM7 = { 0x02, NODEt, 0x92, 0xCC, 0x03 };
+        public static byte[] txIsM7 = { STX, NODEt, 0x92, 0xCC, ETX };
         /// <summary>
         /// The single 0xDD position lines up with the 1-byte buffer tested in Query_IsM7.
         /// </summary>
-        public static byte[] ackIsM7 = { 0x02, NODEr, 0x93, 0x00, 0x01, 0xDD, 0xCC, 0x03 };
+        public static byte[] ackIsM7 = { STX, NODEr, 0x93, 0x00, 0x01, 0xDD, 0xCC, ETX };
         public static Prtcl_Para prIsM7 = new Prtcl_Para(3, 5, 6, 50, 5, true);
         public static Prtcl_Whole EnterIsM7 = new Prtcl_Whole(txIsM7, ackIsM7, prIsM7);
 
         /// <summary>
         /// Sent by Query_SilenceAlert, not by any method named for a debug mode.
         /// </summary>
-        public static byte[] txDebugMode = { 0x02, NODEt, 0x2c, 0x00, 0x01, 0x01, 0xCC, 0x03 };
-        public static byte[] ackDebugMode = { 0x02, NODEr, 0x06, 0x00, 0x03 };
+        public static byte[] txDebugMode = { STX, NODEt, 0x2c, 0x00, 0x01, 0x01, 0xCC, ETX };
+        public static byte[] ackDebugMode = { STX, NODEr, 0x06, 0x00, ETX };
         public static Prtcl_Para prDebugMode = new Prtcl_Para(6, 3, 3, 50, 3, true);
         public static Prtcl_Whole EnterDebugMode = new Prtcl_Whole(txDebugMode, ackDebugMode, prDebugMode);
 
@@ -72,46 +71,46 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
         /// Query_ChangeFunctionSwitch uses this template with its own one-byte payload built from
         /// funcsw.
         /// </summary>
-        public static byte[] txFuncSW = { 0x02, NODEt, 0x2d, 0x00, 0x01, 0x01 /*Dat*/, 0xCC, 0x03 };
-        public static byte[] ackFuncSW = { 0x02, NODEr, 0x06, 0x00, 0x03 };
+        public static byte[] txFuncSW = { STX, NODEt, 0x2d, 0x00, 0x01, 0x01 /*Dat*/, 0xCC, ETX };
+        public static byte[] ackFuncSW = { STX, NODEr, 0x06, 0x00, ETX };
         public static Prtcl_Para prFuncSW = new Prtcl_Para(6, 3, 3, 5, 3, true);
         public static Prtcl_Whole EnterFuncSW = new Prtcl_Whole(txFuncSW, ackFuncSW, prFuncSW);
 
-        public static byte[] txMsgTot = { 0x02, NODEt, 0xF7, 0xCC, 0x03 };
-        public static byte[] ackMsgTot = { 0x02, NODEr, 0xF8, 0x00, 0x04, 0xDD, 0xDD, 0xDD, 0xDD, 0xCC, 0x03 };
+        public static byte[] txMsgTot = { STX, NODEt, 0xF7, 0xCC, ETX };
+        public static byte[] ackMsgTot = { STX, NODEr, 0xF8, 0x00, 0x04, 0xDD, 0xDD, 0xDD, 0xDD, 0xCC, ETX };
         public static Prtcl_Para prMsgTot = new Prtcl_Para(3, 5, 9, 50, 5, true);
         public static Prtcl_Whole EnterMsgTot = new Prtcl_Whole(txMsgTot, ackMsgTot, prMsgTot);
 
-        public static byte[] txSucCnt = { 0x02, NODEt, 0xF9, 0xCC, 0x03 };
-        public static byte[] ackSucCnt = { 0x02, NODEr, 0xFA, 0x00, 0x02, 0xDD, 0xDD, 0xCC, 0x03 };
+        public static byte[] txSucCnt = { STX, NODEt, 0xF9, 0xCC, ETX };
+        public static byte[] ackSucCnt = { STX, NODEr, 0xFA, 0x00, 0x02, 0xDD, 0xDD, 0xCC, ETX };
         public static Prtcl_Para prSucCnt = new Prtcl_Para(3, 5, 7, 50, 5, true);
         public static Prtcl_Whole EnterSucCnt = new Prtcl_Whole(txSucCnt, ackSucCnt, prSucCnt);
 
-        public static byte[] txRstSucCnt = { 0x02, NODEt, 0xFB, 0xCC, 0x03 };
-        public static byte[] ackRstSucCnt = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txRstSucCnt = { STX, NODEt, 0xFB, 0xCC, ETX };
+        public static byte[] ackRstSucCnt = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prRstSucCnt = new Prtcl_Para(3, 3, 3, 50, 5, true);
         public static Prtcl_Whole EnterRstSucCnt = new Prtcl_Whole(txRstSucCnt, ackRstSucCnt, prRstSucCnt);
 
-        public static byte[] txProgMode = { 0x02, NODEt, 0xD0, 0xCC, 0x03 };
-        public static byte[] ackProgMode = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txProgMode = { STX, NODEt, 0xD0, 0xCC, ETX };
+        public static byte[] ackProgMode = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prProgMode = new Prtcl_Para(3, 3, 3, 50, 1000, true);
         public static Prtcl_Whole EnterProgMode = new Prtcl_Whole(txProgMode, ackProgMode, prProgMode);
 
-        public static byte[] txDelAllMsg = { 0x02, NODEt, 0xF3, 0xCC, 0x03 };
-        public static byte[] ackDelAllMsg = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txDelAllMsg = { STX, NODEt, 0xF3, 0xCC, ETX };
+        public static byte[] ackDelAllMsg = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prDelAllMsg = new Prtcl_Para(3, 3, 3, 50, 5000, true);
         public static Prtcl_Whole EnterDelAllMsg = new Prtcl_Whole(txDelAllMsg, ackDelAllMsg, prDelAllMsg);
 
         /// <summary>
         /// Same command byte and reply as txISDStop. Only the Prtcl_Para timing values differ.
         /// </summary>
-        public static byte[] txStopISDCmd = { 0x02, NODEt, 0xB2, 0xCC, 0x03 };
-        public static byte[] ackStopISDCmd = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txStopISDCmd = { STX, NODEt, 0xB2, 0xCC, ETX };
+        public static byte[] ackStopISDCmd = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prStopISDCmd = new Prtcl_Para(3, 3, 3, 100, 5000, true);
         public static Prtcl_Whole EnterStopISDCmd = new Prtcl_Whole(txStopISDCmd, ackStopISDCmd, prStopISDCmd);
 
-        public static byte[] txDelAllMsgChk = { 0x02, NODEt, 0xF5, 0xCC, 0x03 };
-        public static byte[] ackDelAllMsgChk = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txDelAllMsgChk = { STX, NODEt, 0xF5, 0xCC, ETX };
+        public static byte[] ackDelAllMsgChk = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prDelAllMsgChk = new Prtcl_Para(3, 3, 3, 50, 5, true);
         public static Prtcl_Whole EnterDelAllMsgChk = new Prtcl_Whole(txDelAllMsgChk, ackDelAllMsgChk, prDelAllMsgChk);
         /// <summary>
@@ -119,8 +118,8 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
         /// </summary>
         public static Prtcl_Retry retryDelAllMsgChk = new Prtcl_Retry(20, 2000, false);
 
-        public static byte[] txISDStop = { 0x02, NODEt, 0xb2, 0xCC, 0x03 };
-        public static byte[] ackISDStop = { 0x02, NODEr, 0x06, 0xCC, 0x03 };
+        public static byte[] txISDStop = { STX, NODEt, 0xb2, 0xCC, ETX };
+        public static byte[] ackISDStop = { STX, NODEr, 0x06, 0xCC, ETX };
         public static Prtcl_Para prISDStop = new Prtcl_Para(3, 3, 3, 200, 100, true);
         public static Prtcl_Whole EnterISDStop = new Prtcl_Whole(txISDStop, ackISDStop, prISDStop);
 
@@ -268,7 +267,7 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
         public override void Query_CodeplugData(int addr, int datasize)
         {
             string comment = "EEPROM Read @0x" + addr.ToString("X") + " Size: " + datasize.ToString() + " ";
-            Make_Codeplug_Read(comment, (byte)2, (byte)3, 0x74, 2, 0x80, 3, addr, datasize, 100, 0, false);
+            Make_Codeplug_Read(comment, STX, ETX, NODEt, 2, NODEr, 3, addr, datasize, 100, 0, false);
             SendReceive_Protocol_ByPreset(retryNormal, enumDISPLAY_CALLBACK.FULL);
         }
         /////////////////////////////////////////////////////////////////////////////////////////
@@ -276,7 +275,7 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
         public override void Query_SerialFlashData(int addr, int datasize)
         {
             string comment = "Flash Read @0x" + addr.ToString("X");
-            Make_M6SerialFlash_Read(comment, (byte)2, (byte)3, 0x74, 0xA2, 0x80, 0xA3, addr, 500, 0, false);
+            Make_M6SerialFlash_Read(comment, STX, ETX, NODEt, 0xA2, NODEr, 0xA3, addr, 500, 0, false);
             // Flash transfers log only ACK or NAK, not the full frames.
             SendReceive_Protocol_ByPreset(retryNormal, enumDISPLAY_CALLBACK.ACK_OR_NAK);
         }
@@ -284,20 +283,18 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
         public override void Send_Msg_CodeplugData(int addr, int datasize, byte[] dataBytes)
         {
             string comment = "Msg Info Write @0x" + addr.ToString("X") + " Size: " + datasize.ToString() + " ";
-            // Three header bytes. The 3 passed after rx is this length.
-            byte[] rx = { 0x02, 0x74, 0x01 };
-            byte[] ack = { 0x02, 0x80, 0x06, 0xCC, 0x03 };
-            Make_EEPROM_Write(comment, rx, 3, addr, datasize, dataBytes, ack, 3, 3, 100, 5, false);
+            byte[] tx = { STX, NODEt, 0x01 };
+            byte[] ack = { STX, NODEr, 0x06, 0xCC, ETX };
+            Make_EEPROM_Write(comment, tx, ETX, addr, datasize, dataBytes, ack, 3, 3, 100, 5, false);
             SendReceive_Protocol_ByPreset(retry2, enumDISPLAY_CALLBACK.FULL);
         }
         // Write Flash Data
         public override void Send_SerialFlashData(int addr, int datasize, byte[] dataBytes, int order)
         {
             string comment = "Msg Data Write @0x" + addr.ToString("X");
-            // Three header bytes, matching the length 3 passed to the builder.
-            byte[] rx = { 0x02, 0x74, 0xA1 };
-            byte[] ack = { 0x02, 0x80, 0x06, 0xCC, 0x03 };
-            Make_M6SerialFlash_Write(comment, rx, 3, addr, datasize, order, dataBytes, ack, 3, 3, 1000, 0, false);
+            byte[] tx = { STX, NODEt, 0xA1 };
+            byte[] ack = { STX, NODEr, 0x06, 0xCC, ETX };
+            Make_M6SerialFlash_Write(comment, tx, ETX, addr, datasize, order, dataBytes, ack, 3, 3, 1000, 0, false);
             SendReceive_Protocol_ByPreset(retryFlashWr, enumDISPLAY_CALLBACK.ACK_OR_NAK);
         }
     }
