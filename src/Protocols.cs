@@ -311,7 +311,7 @@ public class Protocols : abProtocols
                             dispStr = dispStr + " " + byte1.ToString("X2");
                             if (byte1 > 0x1f && byte1 < 0x7f)
                             {
-                                byteid[ib] = (byte)byte1;
+                                byteid[ib] = byte1;
                             }
                             else byteid[ib] = 0x2e;
                             ib++;
@@ -467,7 +467,7 @@ public class Protocols : abProtocols
         {
             // The % 256 keeps the table index in 0..255, since wCrc is masked to 16 bits.
             int nTemp = ((wCrc >> 8) ^ CNSTS.BitReverseTable256[txCmd[i]]) % 256;
-            wCrc = ((wCrc << 8) ^ (int)CNSTS.crcTable[nTemp]);
+            wCrc = ((wCrc << 8) ^ CNSTS.crcTable[nTemp]);
             wCrc &= 0xFFFF;
         }
         a[1] = CNSTS.BitReverseTable256[wCrc & 0xff];
@@ -482,7 +482,7 @@ public class Protocols : abProtocols
         for (int i = start; i < end; i++)
         {
             int nTemp = ((wCrc >> 8) ^ CNSTS.BitReverseTable256[rxAck[i]]) % 256;
-            wCrc = ((wCrc << 8) ^ (int)CNSTS.crcTable[nTemp]);
+            wCrc = ((wCrc << 8) ^ CNSTS.crcTable[nTemp]);
             wCrc &= 0xFFFF;
         }
         a[1] = CNSTS.BitReverseTable256[wCrc & 0xff];
@@ -495,7 +495,7 @@ public class Protocols : abProtocols
     /// </summary>
     public int CalcCRC_Renesas(byte data, int previousCrc)
     {
-        int tp = (int)((previousCrc >> 8) ^ CNSTS.BitReverseTable256[data]) & 0xff;
+        int tp = ((previousCrc >> 8) ^ CNSTS.BitReverseTable256[data]) & 0xff;
         previousCrc = ((previousCrc << 8) ^ CNSTS.crcTable[tp]);
         previousCrc &= 0xffff;
         return previousCrc;
@@ -536,7 +536,7 @@ public class Protocols : abProtocols
         byte sum;
         sum = GetRxSum(1, matchBack);
 
-        this.Set_RxAck(matchBack, (byte)sum);
+        this.Set_RxAck(matchBack, sum);
     }
     public void CalcTorlalioRxData()
     {
@@ -546,7 +546,7 @@ public class Protocols : abProtocols
         // One's complement of the sum: a sum of 0x10 stores 0xEF.
         sum = (byte)(255 - sum);
 
-        this.Set_RxAck(matchBack, (byte)sum);
+        this.Set_RxAck(matchBack, sum);
     }
 
     /// <summary>
@@ -722,8 +722,7 @@ public class Protocols : abProtocols
         }
         else if(modelChecksumType == enumCHECKSUMTYPE.SUMMATION)
         {
-            byte AA = this.GetTxSum(1, pos_TxCrc);
-            this.SetTxCommnad(AA);
+            this.SetTxCommnad(this.GetTxSum(1, pos_TxCrc));
         }
     }
     public void SetRxCommnad_Checksum(int pos_RxBack)
@@ -736,8 +735,7 @@ public class Protocols : abProtocols
         }
         else if(modelChecksumType == enumCHECKSUMTYPE.SUMMATION)
         {
-            byte AA = this.GetRxSum(1, pos_RxBack);
-            this.SetRxCommnad(AA);
+            this.SetRxCommnad(this.GetRxSum(1, pos_RxBack));
         }
     }
     // T000 command : lack BCC / I case, Slient
@@ -795,10 +793,9 @@ public class Protocols : abProtocols
             int pos_TxCrc, int pos_RxFront, int pos_RxBack,
             int tot_ms, int delay_ms, bool skip)
     {
-        int i, loop, offset;
+        int i, offset;
 
         commandName = cmd_name;
-        loop = txArr.Length;
         offset = data.Length;
 
         ResettxCmd();
@@ -1017,7 +1014,7 @@ public class Protocols : abProtocols
         int tot_ms, int delay_ms, bool skip)
     {
         int i, emptyflag = 1;
-        byte[] tb = new byte[2];
+        byte[] tb;
 
         this.commandName = cmd_name;
         this.ResettxCmd();
@@ -1111,7 +1108,7 @@ public class Protocols : abProtocols
         int addr, int addr_ffset, int size, byte[] data, byte etx)
     {
         int i, emptyflag = 1;
-        byte[] tb = new byte[2];
+        byte[] tb;
 
         this.commandName = cmd_name;
         this.ResettxCmd();
