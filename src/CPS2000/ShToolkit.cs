@@ -48,13 +48,13 @@ namespace CPS2000
         {
             Int32 result = 0;
             Int32 hexCount = hexString.Length;
-            string smalltals;
-            if (hexCount == 1) smalltals = "0" + hexString;
-            else if (hexCount == 2) smalltals = hexString;
+            string twoDigits;
+            if (hexCount == 1) twoDigits = "0" + hexString;
+            else if (hexCount == 2) twoDigits = hexString;
             else return -1;
             try
             {
-                result = System.Convert.ToByte(smalltals.Substring(0, 2), 16);
+                result = System.Convert.ToByte(twoDigits.Substring(0, 2), 16);
             }
             catch
             {
@@ -91,13 +91,11 @@ namespace CPS2000
             DirectoryInfo di = new DirectoryInfo(Application.StartupPath + @"\saved\");
             if (di.Exists == false)  // if Directory is not existed, make it.
                 di.Create();
-            string pass;
             string file1;
             string file2;
 
-            pass = comment;
-            file1 = pass + ".rtf";
-            file2 = pass + ".txt";
+            file1 = comment + ".rtf";
+            file2 = comment + ".txt";
             // DirectoryInfo.ToString returns the path as constructed, including the trailing
             // backslash the file name relies on.
             richTextBoxMsg.SaveFile(di.ToString() + file1, RichTextBoxStreamType.RichNoOleObjs);    // Save RTF Scroll and envet long
@@ -131,12 +129,12 @@ namespace CPS2000
                 di.Create();
             if(binaryData.Length == 0) return "File의 내용이 없습니다.";
             string file1;
-            string pass = di.ToString();
+            string folderPath = di.ToString();
 
             file1 = comment;
 
             file1 += ".bin";
-            string strFileNameFullPath = pass + file1;
+            string strFileNameFullPath = folderPath + file1;
 
             try
             {
@@ -167,12 +165,12 @@ namespace CPS2000
                 di.Create();
             if (binaryData.Length == 0) return "File의 내용이 없습니다.";
             string file1;
-            string pass = di.ToString();
+            string folderPath = di.ToString();
 
             file1 = comment;
 
             file1 += ".bin";
-            string strFileNameFullPath = pass + file1;
+            string strFileNameFullPath = folderPath + file1;
 
             try
             {
