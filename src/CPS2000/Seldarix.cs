@@ -125,8 +125,8 @@ namespace CPS2000    // Every Query has a prebuildng prototocol. so copy it
 
         public Seldarix(Form fromForm)
         {
-            // Both constructors set the same defaults. They differ only in hostForm, which stays
-            // null here.
+            // Both constructors set the same defaults. They differ only in hostForm, which the
+            // parameterless one leaves null.
             modelChecksumType = abProtocols.enumCHECKSUMTYPE.SUMMATION;
             stopTime = 200;
             fileNameComment = "Model Name ";
