@@ -254,31 +254,31 @@ namespace VoicePager
                     // Single bytes for the first tone sit at +4 and +5, and single bytes for the
                     // second tone at +6 and +7. This copies slot 0's first tone into slot 1, so
                     // 784 goes to 794.
-                    EEPDefine.eepromTemp[784 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[784 + nEachCh];
-                    EEPDefine.eepromTemp[784 + nEachCh + 10 * 1 + 1] = EEPDefine.eepromTemp[784 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + EEPDefine.nCall_Step * 1 + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + 1];
 
                     // Slot 0's first-tone bytes at 788 and 789 go to 798 and 799 in slot 1,
                     // matching the text copy of row 1's first tone into row 2.
-                    EEPDefine.eepromTemp[788 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[788 + nEachCh];
-                    EEPDefine.eepromTemp[789 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[789 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh];
 
                     // Group slots are 6 bytes apart from offset 884. Each has a two-byte code at
                     // +0 and +1 and single bytes at +2 and +3. Group slot 0 takes slot 0's second
                     // tone, so 786 goes to 884 and 790 goes to 886.
-                    EEPDefine.eepromTemp[884 + nEachCh] = EEPDefine.eepromTemp[786 + nEachCh];
-                    EEPDefine.eepromTemp[884 + nEachCh + 1] = EEPDefine.eepromTemp[786 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[886 + nEachCh] = EEPDefine.eepromTemp[790 + nEachCh];
-                    EEPDefine.eepromTemp[887 + nEachCh] = EEPDefine.eepromTemp[791 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh];
 
 
                     // Group slot 1, at 884 + 6 = 890, takes slot 1's second tone from 796 and 800,
                     // matching txtGroupCall2.
-                    EEPDefine.eepromTemp[884 + nEachCh + 6] = EEPDefine.eepromTemp[786 + nEachCh + 10 * 1];
-                    EEPDefine.eepromTemp[884 + nEachCh + 6 + 1] = EEPDefine.eepromTemp[786 + nEachCh + 10 * 1 + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 6] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 6 + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1 + 1];
 
-                    EEPDefine.eepromTemp[886 + nEachCh + 6] = EEPDefine.eepromTemp[790 + nEachCh + 10 * 1];
-                    EEPDefine.eepromTemp[887 + nEachCh + 6] = EEPDefine.eepromTemp[791 + nEachCh + 10 * 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh + 6] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh + EEPDefine.nCall_Step * 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh + 6] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh + EEPDefine.nCall_Step * 1];
                     break;
 
                 case 1:
@@ -359,19 +359,19 @@ namespace VoicePager
                     txtGroupCall5.Text = "";
 
                     // Slot 1's first-tone bytes copy slot 0's, as in mode 0.
-                    EEPDefine.eepromTemp[784 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[784 + nEachCh];
-                    EEPDefine.eepromTemp[784 + nEachCh + 10 * 1 + 1] = EEPDefine.eepromTemp[784 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + EEPDefine.nCall_Step * 1 + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[788 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[788 + nEachCh];
-                    EEPDefine.eepromTemp[789 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[789 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh];
 
                     // Group slot 0 takes tone slot 1's second tone: 796 and 797 go to 884 and 885,
                     // and 800 and 801 go to 886 and 887.
-                    EEPDefine.eepromTemp[884 + nEachCh] = EEPDefine.eepromTemp[786 + nEachCh + 10 * 1];
-                    EEPDefine.eepromTemp[884 + nEachCh + 1] = EEPDefine.eepromTemp[786 + nEachCh + 10 * 1 + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1 + 1];
 
-                    EEPDefine.eepromTemp[886 + nEachCh] = EEPDefine.eepromTemp[790 + nEachCh + 10 * 1];
-                    EEPDefine.eepromTemp[887 + nEachCh] = EEPDefine.eepromTemp[791 + nEachCh + 10 * 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh + EEPDefine.nCall_Step * 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh + EEPDefine.nCall_Step * 1];
                     break;
 
                 case 2:
@@ -438,11 +438,11 @@ namespace VoicePager
 
                     // Only slot 0's first tone is mirrored into slot 1. Slot 1's second tone stays
                     // as the user set it.
-                    EEPDefine.eepromTemp[784 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[784 + nEachCh];
-                    EEPDefine.eepromTemp[784 + nEachCh + 10 * 1 + 1] = EEPDefine.eepromTemp[784 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + EEPDefine.nCall_Step * 1 + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[788 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[788 + nEachCh];
-                    EEPDefine.eepromTemp[789 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[789 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh];
 
                     break;
                 case 3:
@@ -558,11 +558,11 @@ namespace VoicePager
 
                     // Group slot 0 takes tone slot 0's second tone, so 786 goes to 884. Group slot
                     // 1 at 890 keeps its own bytes.
-                    EEPDefine.eepromTemp[884 + nEachCh] = EEPDefine.eepromTemp[786 + nEachCh];
-                    EEPDefine.eepromTemp[884 + nEachCh + 1] = EEPDefine.eepromTemp[786 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[886 + nEachCh] = EEPDefine.eepromTemp[790 + nEachCh];
-                    EEPDefine.eepromTemp[887 + nEachCh] = EEPDefine.eepromTemp[791 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh];
 
                     break;
                 case 5:
@@ -620,11 +620,11 @@ namespace VoicePager
 
                     // Same copy as mode 4. Group slot 0 gets tone slot 0's second-tone bytes from
                     // 786, 787, 790 and 791.
-                    EEPDefine.eepromTemp[884 + nEachCh] = EEPDefine.eepromTemp[786 + nEachCh];
-                    EEPDefine.eepromTemp[884 + nEachCh + 1] = EEPDefine.eepromTemp[786 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[886 + nEachCh] = EEPDefine.eepromTemp[790 + nEachCh];
-                    EEPDefine.eepromTemp[887 + nEachCh] = EEPDefine.eepromTemp[791 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh];
 
                     break;
 
@@ -750,11 +750,11 @@ namespace VoicePager
 
                     // Slot 0's second tone is copied into slot 1: 786 and 787 go to 796 and 797,
                     // and 790 and 791 go to 800 and 801.
-                    EEPDefine.eepromTemp[786 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[786 + nEachCh];
-                    EEPDefine.eepromTemp[786 + nEachCh + 10 * 1 + 1] = EEPDefine.eepromTemp[786 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1 + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[790 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[790 + nEachCh];
-                    EEPDefine.eepromTemp[791 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[791 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh];
                     break;
 
                 case 8:
@@ -832,18 +832,18 @@ namespace VoicePager
                     txtGroupCall5.Text = "";
 
                     // Tone slot 1 takes slot 0's second tone, with the same copy as mode 7.
-                    EEPDefine.eepromTemp[786 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[786 + nEachCh];
-                    EEPDefine.eepromTemp[786 + nEachCh + 10 * 1 + 1] = EEPDefine.eepromTemp[786 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + EEPDefine.nCall_Step * 1 + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[790 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[790 + nEachCh];
-                    EEPDefine.eepromTemp[791 + nEachCh + 10 * 1] = EEPDefine.eepromTemp[791 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh + EEPDefine.nCall_Step * 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh];
 
                     // Group slot 0 also takes slot 0's second tone, from 786 and 790.
-                    EEPDefine.eepromTemp[884 + nEachCh] = EEPDefine.eepromTemp[786 + nEachCh];
-                    EEPDefine.eepromTemp[884 + nEachCh + 1] = EEPDefine.eepromTemp[786 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[886 + nEachCh] = EEPDefine.eepromTemp[790 + nEachCh];
-                    EEPDefine.eepromTemp[887 + nEachCh] = EEPDefine.eepromTemp[791 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh];
 
                     break;
 
@@ -903,11 +903,11 @@ namespace VoicePager
 
                     // Group slot 0 takes tone slot 0's first-tone bytes: 784 and 785 go to 884 and
                     // 885, and 788 and 789 go to 886 and 887.
-                    EEPDefine.eepromTemp[884 + nEachCh] = EEPDefine.eepromTemp[784 + nEachCh];
-                    EEPDefine.eepromTemp[884 + nEachCh + 1] = EEPDefine.eepromTemp[784 + nEachCh + 1];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + 1];
 
-                    EEPDefine.eepromTemp[886 + nEachCh] = EEPDefine.eepromTemp[788 + nEachCh];
-                    EEPDefine.eepromTemp[887 + nEachCh] = EEPDefine.eepromTemp[789 + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh];
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh];
                     break;
                 case 10:
                     // Mode 10 keeps every slot, 10 tone and 5 group. Both end loops start at their
@@ -1111,7 +1111,7 @@ namespace VoicePager
             }
             // The mode index is stored in one byte per channel at 774. It fits because the listed
             // modes run from 0 to 10.
-            EEPDefine.eepromTemp[774 + nEachCh] = (byte)nidx;
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] = (byte)nidx;
 
             // This loop runs after the case copies, and it starts at the kept count. Bytes
             // mirrored into kept slots survive it. With a count of 2, the first slot cleared is
@@ -1120,15 +1120,15 @@ namespace VoicePager
             {
                 // Each cleared slot has all eight used bytes set to zero. These are the first-tone
                 // code and its two bytes, then the second-tone code and its two bytes.
-                EEPDefine.eepromTemp[784 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[784 + nEachCh + i * 10 + 1] = 0x00;
-                EEPDefine.eepromTemp[788 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[789 + nEachCh + i * 10] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + i * EEPDefine.nCall_Step + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
 
-                EEPDefine.eepromTemp[786 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[786 + nEachCh + i * 10 + 1] = 0x00;
-                EEPDefine.eepromTemp[790 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[791 + nEachCh + i * 10] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + i * EEPDefine.nCall_Step + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
 
             }
 
@@ -1136,10 +1136,10 @@ namespace VoicePager
             // clearing starts at 884 + 12 = 896 and ends with slot 4 at 908 to 911.
             for (int k = nRepeater_grpcode; k < 5; k++)
             {
-                EEPDefine.eepromTemp[884 + nEachCh + k * 6] = 0x00;
-                EEPDefine.eepromTemp[884 + nEachCh + k * 6 + 1] = 0x00;
-                EEPDefine.eepromTemp[886 + nEachCh + k * 6] = 0x00;
-                EEPDefine.eepromTemp[887 + nEachCh + k * 6] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + k * EEPDefine.nGroup_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + k * EEPDefine.nGroup_Step + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh + k * EEPDefine.nGroup_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + nEachCh + k * EEPDefine.nGroup_Step] = 0x00;
             }
         }
     }

@@ -22,13 +22,13 @@ namespace VoicePager
                 // A set 0x10 bit means the address is on duty. This refuses index 0 only when
                 // every other address of this channel is already off. The +80 slot is left out
                 // because it is the one being edited.
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     input = 1;
@@ -46,7 +46,7 @@ namespace VoicePager
 
             // Clearing bit 4 with 0xEF keeps the other seven bits of the shared byte. For example,
             // 0x23 with index 1 becomes 0x10 | 0x23 = 0x33, and 0x33 with index 0 becomes 0x23.
-            EEPDefine.eepromTemp[792 + nEachCh + 80] = Convert.ToByte(input | (EEPDefine.eepromTemp[792 + nEachCh + 80] & 0xEF));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] = Convert.ToByte(input | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0xEF));
         }
         private void cmbDuty10_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -57,13 +57,13 @@ namespace VoicePager
 
             if (input == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     input = 1;
@@ -76,7 +76,7 @@ namespace VoicePager
 
             // This slot is +90, the last of the ten 10-byte-spaced addresses. The check above
             // therefore leaves +90 out and includes +80.
-            EEPDefine.eepromTemp[792 + nEachCh + 90] = Convert.ToByte(input | (EEPDefine.eepromTemp[792 + nEachCh + 90] & 0xEF));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] = Convert.ToByte(input | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0xEF));
         }
         private void cmbGroupDuty1_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -91,52 +91,52 @@ namespace VoicePager
                 // example, with value 0 only the +0 and +10 slots and the second group slot can
                 // keep this channel on duty. Any value not listed here allows index 0 with no
                 // check.
-                if (EEPDefine.eepromTemp[774 + nEachCh] == 0)
+                if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 0)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         input = 1;
                         cmbGroupDuty1.SelectedIndex = input;
                     }
                 }
-                else if ((EEPDefine.eepromTemp[774 + nEachCh] == 1) || (EEPDefine.eepromTemp[774 + nEachCh] == 8))
+                else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 1) || (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 8))
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         input = 1;
                         cmbGroupDuty1.SelectedIndex = input;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 4)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 4)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         input = 1;
                         cmbGroupDuty1.SelectedIndex = input;
                     }
                 }
-                else if ((EEPDefine.eepromTemp[774 + nEachCh] == 5) || (EEPDefine.eepromTemp[774 + nEachCh] == 6) || (EEPDefine.eepromTemp[774 + nEachCh] == 9))
+                else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 5) || (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 6) || (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 9))
                 {
-                    if ((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0)
+                    if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0)
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         input = 1;
                         cmbGroupDuty1.SelectedIndex = input;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 10)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 10)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         input = 1;
@@ -150,7 +150,7 @@ namespace VoicePager
 
             // The first group duty slot is 888 + nEachCh itself. The other group handlers test it
             // with no offset.
-            EEPDefine.eepromTemp[888 + nEachCh] = Convert.ToByte(input | (EEPDefine.eepromTemp[888 + nEachCh] & 0xEF));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] = Convert.ToByte(input | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0xEF));
         }
         private void cmbGroupDuty2_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -163,19 +163,19 @@ namespace VoicePager
             {
                 // Only the values 0, 4 and 10 are checked here. Other values of 774 + nEachCh,
                 // such as 1, 5, 6, 8 and 9, write index 0 with no warning.
-                if (EEPDefine.eepromTemp[774 + nEachCh] == 0)
+                if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 0)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         input = 1;
                         cmbGroupDuty2.SelectedIndex = input;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 4)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 4)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0))
                     {
                         // Here the index is reset before the warning appears, so the nested
                         // handler call has already written the bit while the message box is open.
@@ -184,15 +184,15 @@ namespace VoicePager
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 10)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 10)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         input = 1;
@@ -204,7 +204,7 @@ namespace VoicePager
             input <<= 4;
             input &= 0x10;
 
-            EEPDefine.eepromTemp[888 + nEachCh + 6] = Convert.ToByte(input | (EEPDefine.eepromTemp[888 + nEachCh + 6] & 0xEF));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] = Convert.ToByte(input | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0xEF));
         }
         private void cmbGroupDuty3_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -215,13 +215,13 @@ namespace VoicePager
 
             if (input == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     input = 1;
@@ -234,7 +234,7 @@ namespace VoicePager
 
             // The third group slot is at +12. Its check leaves out +12 and covers the other four
             // group slots.
-            EEPDefine.eepromTemp[888 + nEachCh + 12] = Convert.ToByte(input | (EEPDefine.eepromTemp[888 + nEachCh + 12] & 0xEF));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] = Convert.ToByte(input | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0xEF));
         }
         private void cmbGroupDuty4_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -245,13 +245,13 @@ namespace VoicePager
 
             if (input == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     input = 1;
@@ -263,7 +263,7 @@ namespace VoicePager
             input &= 0x10;
 
             // The fourth group slot is at +18. Its check leaves out +18.
-            EEPDefine.eepromTemp[888 + nEachCh + 18] = Convert.ToByte(input | (EEPDefine.eepromTemp[888 + nEachCh + 18] & 0xEF));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] = Convert.ToByte(input | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0xEF));
         }
         private void cmbGroupDuty5_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -274,13 +274,13 @@ namespace VoicePager
 
             if (input == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) && ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) && ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     input = 1;
@@ -292,7 +292,7 @@ namespace VoicePager
             input &= 0x10;
 
             // The fifth group slot is at +24. Its check leaves out +24.
-            EEPDefine.eepromTemp[888 + nEachCh + 24] = Convert.ToByte(input | (EEPDefine.eepromTemp[888 + nEachCh + 24] & 0xEF));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] = Convert.ToByte(input | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0xEF));
         }
 
         private void txtTone1Call_KeyPress(object sender, KeyPressEventArgs e)

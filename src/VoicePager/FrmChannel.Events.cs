@@ -92,7 +92,7 @@ namespace VoicePager {
             int value = trackBar1.Value;
             // One byte per channel at 775 + nEachCh. The cast keeps only the low 8 bits of the
             // slider value.
-            EEPDefine.eepromTemp[775 + nEachCh] = (byte)value;
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_Squelch + nEachCh] = (byte)value;
         }
 
         private void btnPlay_Click(object sender, EventArgs e) {
@@ -130,15 +130,15 @@ namespace VoicePager {
             // 804-805, 808-809, 806-807 and 810-811. The ten entries end at 883.
             for (int i = 0; i < 10; i++) {
                 this.textTone1Call[i].Text = "";
-                EEPDefine.eepromTemp[784 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[784 + nEachCh + i * 10 + 1] = 0x00;
-                EEPDefine.eepromTemp[788 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[788 + nEachCh + i * 10 + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + i * EEPDefine.nCall_Step + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh + i * EEPDefine.nCall_Step + 1] = 0x00;
                 this.textTone2Call[i].Text = "";
-                EEPDefine.eepromTemp[786 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[786 + nEachCh + i * 10 + 1] = 0x00;
-                EEPDefine.eepromTemp[790 + nEachCh + i * 10] = 0x00;
-                EEPDefine.eepromTemp[790 + nEachCh + i * 10 + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + i * EEPDefine.nCall_Step + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh + i * EEPDefine.nCall_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + nEachCh + i * EEPDefine.nCall_Step + 1] = 0x00;
 
             }
             // Group entries start at 884, right after the tone area, with 6 bytes each. Bytes 0-3
@@ -147,10 +147,10 @@ namespace VoicePager {
             {
                 // Setting the text raises TextChanged, which does not commit empty text.
                 this.textGroupCall[i].Text = "";
-                EEPDefine.eepromTemp[884 + nEachCh + i * 6] = 0x00;
-                EEPDefine.eepromTemp[884 + nEachCh + i * 6 + 1] = 0x00;
-                EEPDefine.eepromTemp[886 + nEachCh + i * 6] = 0x00;
-                EEPDefine.eepromTemp[886 + nEachCh + i * 6 + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + i * EEPDefine.nGroup_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + i * EEPDefine.nGroup_Step + 1] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh + i * EEPDefine.nGroup_Step] = 0x00;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + nEachCh + i * EEPDefine.nGroup_Step + 1] = 0x00;
             }
         }
 

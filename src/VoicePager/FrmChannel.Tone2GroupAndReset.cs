@@ -31,7 +31,7 @@ namespace VoicePager
                     // 16-bit value in tenths of a hertz, low byte first. For example, 1000.0 Hz is
                     // stored as 10000 (0x2710), so the low byte is 0x10 and the high byte is 0x27.
                     // Stored 0 means the slot is empty and shows as blank text.
-                    dTone2 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10 + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10];
+                    dTone2 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step];
                     result_tone = (dTone2 == 0) ? "" : (dTone2 / 10).ToString("F1");
                     textTone2Call[call].Text = result_tone;
                     return;
@@ -43,17 +43,17 @@ namespace VoicePager
                 // stored value is put back rather than the slot being erased.
                 if (tone2 == ".")
                 {
-                    dTone2 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10 + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10];
+                    dTone2 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step];
                     result_tone = (dTone2 == 0) ? "" : (dTone2 / 10).ToString("F1");
                     textTone2Call[call].Text = result_tone;
                     return;
                 }
                 // Any other unparseable text, including empty, clears both the tone bytes and the
                 // coding bytes, so the slot reads as empty.
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10] = 0;
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10 + 1] = 0;
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone_coding) + nEachCh + call * 10] = 0;
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone_coding) + nEachCh + call * 10 + 1] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step + 1] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone_coding) + nEachCh + call * EEPDefine.nCall_Step] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone_coding) + nEachCh + call * EEPDefine.nCall_Step + 1] = 0;
                 return;
             }
 
@@ -120,7 +120,7 @@ namespace VoicePager
                 MessageBox.Show("WARNING: Invalid tone spacing. Tone spacing must follow these rules: \r\n" +
                                 "1. Two tones in the same call address should not be the same. \r\n2. Any two tones should be separated by a minimum of 1.55%. ", "Tone Frequency Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // On rejection the previous stored value is restored and nothing is written.
-                dTone2 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10 + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * 10];
+                dTone2 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_CallTone) + nEachCh + call * EEPDefine.nCall_Step];
                 result_tone = (dTone2 == 0) ? "" : (dTone2 / 10).ToString("F1");
                 textTone2Call[call].Text = result_tone;
                 return;
@@ -270,7 +270,7 @@ namespace VoicePager
                 {
                     MessageBox.Show("WARNING: Tone Frequency must be within the range of 280 Hz to 3400 Hz. ", "Tone Frequency", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // Restores the stored group tone, kept in tenths of a hertz, low byte first.
-                    dTone1 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * 6 + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * 6];
+                    dTone1 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * EEPDefine.nGroup_Step + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * EEPDefine.nGroup_Step];
                     result_tone = (dTone1 == 0) ? "" : (dTone1 / 10).ToString("F1");
                     textGroupCall[call].Text = result_tone;
                     return;
@@ -282,15 +282,15 @@ namespace VoicePager
                 // unparseable text erases the slot and its coding bytes.
                 if (tone1 == ".")
                 {
-                    dTone1 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * 6 + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * 6];
+                    dTone1 = EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * EEPDefine.nGroup_Step + 1] * 256 + EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * EEPDefine.nGroup_Step];
                     result_tone = (dTone1 == 0) ? "" : (dTone1 / 10).ToString("F1");
                     textGroupCall[call].Text = result_tone;
                     return;
                 }
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * 6] = 0;
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * 6 + 1] = 0;
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone_coding) + nEachCh + call * 6] = 0;
-                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone_coding) + nEachCh + call * 6 + 1] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * EEPDefine.nGroup_Step] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone) + nEachCh + call * EEPDefine.nGroup_Step + 1] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone_coding) + nEachCh + call * EEPDefine.nGroup_Step] = 0;
+                EEPDefine.eepromTemp[(int)(EEPAddress.Ch1_To2_GroupTone_coding) + nEachCh + call * EEPDefine.nGroup_Step + 1] = 0;
                 return;
             }
 

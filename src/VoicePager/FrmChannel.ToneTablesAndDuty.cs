@@ -13,11 +13,11 @@ namespace VoicePager
             // Bits 0-2 of this channel byte hold the tone system and bits 4-6 are kept; every
             // other bit is cleared. Channel bytes sit side by side, so nEachCh is added to each
             // base offset.
-            EEPDefine.eepromTemp[777 + nEachCh] = (byte)(sel | (EEPDefine.eepromTemp[777 + nEachCh] & 0x70));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] = (byte)(sel | (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x70));
 
             // The display is rebuilt from the call option stored at offset 774, because the set of
             // tone fields shown depends on both the system and the option.
-            Call_Tone_Display(EEPDefine.eepromTemp[774 + nEachCh]);
+            Call_Tone_Display(EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh]);
         }
 
         private void cmbOption_SelectedIndexChanged(object sender, EventArgs e)
@@ -44,7 +44,7 @@ namespace VoicePager
 
             // Only the low three bits select the picker. Systems 2 and 4 share one picker, and any
             // other value returns without changes.
-            int systype = EEPDefine.eepromTemp[777 + nEachCh] & 0x7;
+            int systype = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x7;
 
             if (systype == 0)
             {
@@ -129,7 +129,7 @@ namespace VoicePager
         private void Tone2Table_Setting(int icall)
         {
             double dff, dff1, dff2;
-            int systype = EEPDefine.eepromTemp[777 + nEachCh] & 0x7;
+            int systype = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x7;
 
             if (systype == 0)
             {
@@ -212,7 +212,7 @@ namespace VoicePager
         /// </summary>
         private void GroupTable_Setting(int icall)
         {
-            int systype = EEPDefine.eepromTemp[777 + nEachCh] & 0x7;
+            int systype = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x7;
             if (systype == 0)
             {
                 FrmPritatro fr1 = new FrmPritatro(nEachCh, icall, 3)
@@ -311,7 +311,7 @@ namespace VoicePager
 
                     // The index is OR-ed in without masking, so it must stay below 16 or it will
                     // spill into the duty and vibrate bits.
-                    EEPDefine.eepromTemp[792 + nEachCh + i * 10] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + i * 10] & 0xf0));
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + i * EEPDefine.nCall_Step] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + i * EEPDefine.nCall_Step] & 0xf0));
 
                     return;
                 }
@@ -332,7 +332,7 @@ namespace VoicePager
                     icombo = (icombo << 5) & 0x20;
                     // Clearing bit 5 with 0xdf before OR-ing lets vibrate be turned off as well as
                     // on, and leaves alert and duty untouched.
-                    EEPDefine.eepromTemp[792 + nEachCh + i * 10] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + i * 10] & 0xdf));
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + i * EEPDefine.nCall_Step] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + i * EEPDefine.nCall_Step] & 0xdf));
 
                     return;
                 }
@@ -353,7 +353,7 @@ namespace VoicePager
 
                     // This follows the same low-nibble rule as address alerts, so the index must
                     // stay below 16.
-                    EEPDefine.eepromTemp[888 + nEachCh + i * 6] = (byte)(icombo | (EEPDefine.eepromTemp[888 + nEachCh + i * 6] & 0xf0));
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + i * EEPDefine.nGroup_Step] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + i * EEPDefine.nGroup_Step] & 0xf0));
 
                     return;
                 }
@@ -372,7 +372,7 @@ namespace VoicePager
                     icombo = (icombo << 5) & 0x20;
                     // Group vibrate also lives in bit 5, so address and group bytes share the same
                     // bit layout.
-                    EEPDefine.eepromTemp[888 + nEachCh + i * 6] = (byte)(icombo | (EEPDefine.eepromTemp[888 + nEachCh + i * 6] & 0xdf));
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + i * EEPDefine.nGroup_Step] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + i * EEPDefine.nGroup_Step] & 0xdf));
 
                     return;
                 }
@@ -394,11 +394,11 @@ namespace VoicePager
                 // Which addresses count depends on the option stored at offset 774. Only the
                 // addresses that option uses are tested, so unused addresses that are on duty do
                 // not satisfy the rule.
-                if (EEPDefine.eepromTemp[774 + nEachCh] == 0)
+                if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 0)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -409,10 +409,10 @@ namespace VoicePager
                         cmbDuty1.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 1 || EEPDefine.eepromTemp[774 + nEachCh] == 8)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 1 || EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 8)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -420,9 +420,9 @@ namespace VoicePager
                         cmbDuty1.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 2 || EEPDefine.eepromTemp[774 + nEachCh] == 7)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 2 || EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 7)
                 {
-                    if ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0)
+                    if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0)
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -430,7 +430,7 @@ namespace VoicePager
                         cmbDuty1.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 3)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 3)
                 {
                     // Option 3 offers no other address that can be on duty, so address 1 can never
                     // be turned off under it.
@@ -439,10 +439,10 @@ namespace VoicePager
                     icombo = 1;
                     cmbDuty1.SelectedIndex = icombo;
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 4)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 4)
                 {
-                    if (((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -450,9 +450,9 @@ namespace VoicePager
                         cmbDuty1.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 5 || EEPDefine.eepromTemp[774 + nEachCh] == 6 || EEPDefine.eepromTemp[774 + nEachCh] == 9)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 5 || EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 6 || EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 9)
                 {
-                    if ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0)
+                    if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0)
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -460,24 +460,24 @@ namespace VoicePager
                         cmbDuty1.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 10)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 10)
                 {
                     // Option 10 uses all 10 addresses and all 5 groups, so any one of them being
                     // on duty allows address 1 to go off.
-                    if (((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -490,7 +490,7 @@ namespace VoicePager
             // Shifting by 4 puts on duty (1) into bit 4. Masking with 0xef keeps the alert and
             // vibrate bits of the byte.
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0xef));
         }
         /// <summary>
         /// This is the same rule for address 2, with address 1 in place of address 2 in each check.
@@ -502,11 +502,11 @@ namespace VoicePager
             int icombo = cmbDuty2.SelectedIndex;
             if (icombo == 0)
             {
-                if (EEPDefine.eepromTemp[774 + nEachCh] == 0)
+                if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 0)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -514,10 +514,10 @@ namespace VoicePager
                         cmbDuty2.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 1 || EEPDefine.eepromTemp[774 + nEachCh] == 8)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 1 || EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 8)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -525,9 +525,9 @@ namespace VoicePager
                         cmbDuty2.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 2 || EEPDefine.eepromTemp[774 + nEachCh] == 7)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 2 || EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 7)
                 {
-                    if ((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0)
+                    if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0)
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -535,22 +535,22 @@ namespace VoicePager
                         cmbDuty2.SelectedIndex = icombo;
                     }
                 }
-                else if (EEPDefine.eepromTemp[774 + nEachCh] == 10)
+                else if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] == 10)
                 {
-                    if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                        ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                    if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                        ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                     {
                         MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -561,7 +561,7 @@ namespace VoicePager
             }
 
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh + 10] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + 10] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0xef));
         }
 
         /// <summary>
@@ -575,20 +575,20 @@ namespace VoicePager
 
             if (icombo == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -598,7 +598,7 @@ namespace VoicePager
             }
             // Address 3's byte lies 20 past address 1, keeping the stride of 10 per address.
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh + 20] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + 20] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0xef));
         }
 
         private void cmbDuty4_SelectedIndexChanged(object sender, EventArgs e)
@@ -608,20 +608,20 @@ namespace VoicePager
 
             if (icombo == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -630,7 +630,7 @@ namespace VoicePager
                 }
             }
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh + 30] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + 30] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0xef));
         }
 
         private void cmbDuty5_SelectedIndexChanged(object sender, EventArgs e)
@@ -640,20 +640,20 @@ namespace VoicePager
 
             if (icombo == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -662,7 +662,7 @@ namespace VoicePager
                 }
             }
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh + 40] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + 40] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0xef));
         }
 
         private void cmbDuty6_SelectedIndexChanged(object sender, EventArgs e)
@@ -672,20 +672,20 @@ namespace VoicePager
 
             if (icombo == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -694,7 +694,7 @@ namespace VoicePager
                 }
             }
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh + 50] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + 50] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0xef));
         }
 
         private void cmbDuty7_SelectedIndexChanged(object sender, EventArgs e)
@@ -704,20 +704,20 @@ namespace VoicePager
 
             if (icombo == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 70] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -726,7 +726,7 @@ namespace VoicePager
                 }
             }
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh + 60] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + 60] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0xef));
         }
 
         private void cmbDuty8_SelectedIndexChanged(object sender, EventArgs e)
@@ -736,20 +736,20 @@ namespace VoicePager
 
             if (icombo == 0)
             {
-                if (((EEPDefine.eepromTemp[792 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 10] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 20] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 30] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 40] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 50] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 60] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 80] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[792 + nEachCh + 90] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 6] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 12] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 18] & 0x10) == 0) &&
-                    ((EEPDefine.eepromTemp[888 + nEachCh + 24] & 0x10) == 0))
+                if (((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 10] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 20] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 30] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 40] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 50] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 60] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 80] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 90] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 6] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 12] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 18] & 0x10) == 0) &&
+                    ((EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + 24] & 0x10) == 0))
                 {
                     MessageBox.Show("WARNING: At least one call address must be configured as ON Duty. ", "Duty On/Off",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -758,7 +758,7 @@ namespace VoicePager
                 }
             }
             icombo = icombo << 4 & 0x10;
-            EEPDefine.eepromTemp[792 + nEachCh + 70] = (byte)(icombo | (EEPDefine.eepromTemp[792 + nEachCh + 70] & 0xef));
+            EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] = (byte)(icombo | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + 70] & 0xef));
         }
     }
 }

@@ -52,23 +52,23 @@ namespace VoicePager
         {
             // Each channel owns a 160-byte block, and channel numbers start at 3, so channel 3
             // maps to offset 0 and channel 4 to 160.
-            nEachCh = 160 * (eachch - 3);
+            nEachCh = EEPDefine.nCh_Step * (eachch - 3);
             bool Check_Duty = false;
 
             for (int k = 0; k < 8; k++)
             {   // Call Id 에 패이징 Ch 에 대해 enable 되있는게 있으면
                 // Slots are 6 bytes apart from 642; the low nibble names the paging channel and
                 // bit 0 of the byte three later marks the slot enabled.
-                if ((EEPDefine.eepromTemp[642 + 6 * k] & 0x0f) == eachch - 3
-                    && (EEPDefine.eepromTemp[645 + 6 * k] & 0x01) == 1)
+                if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Mode + 6 * k] & 0x0f) == eachch - 3
+                    && (EEPDefine.eepromTemp[EEPDefine.m_EEP_SWOpt1 + 6 * k] & 0x01) == 1)
                 {
                     Check_Duty = true;
                     break;
                 }
-                else if ((EEPDefine.eepromTemp[642 + 6 * k] & 0x0f) == 0x0c /* GroupCall */
-                    && (EEPDefine.eepromTemp[645 + 6 * k] & 0x01) == 1)
+                else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Mode + 6 * k] & 0x0f) == 0x0c /* GroupCall */
+                    && (EEPDefine.eepromTemp[EEPDefine.m_EEP_SWOpt1 + 6 * k] & 0x01) == 1)
                 {
-                    int addressMap = EEPDefine.eepromTemp[643 + 6 * k];
+                    int addressMap = EEPDefine.eepromTemp[EEPDefine.m_EEP_ScanCH + 6 * k];
                     for (int i = 0; i < 5; i++)
                     {
                         if ((addressMap >> i & 1) == 1 && i == eachch - 3)
@@ -90,12 +90,12 @@ namespace VoicePager
                     comboDuty[i].SelectedIndex = 1;
                     // Only bit 4 changes; the mask 0xEF keeps the alert nibble and the vibrate bit
                     // 5 of the same byte.
-                    EEPDefine.eepromTemp[792 + nEachCh + i * 10] = (byte)(0x10 | (EEPDefine.eepromTemp[792 + nEachCh + i * 10] & 0xEF));
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + i * EEPDefine.nCall_Step] = (byte)(0x10 | (EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + i * EEPDefine.nCall_Step] & 0xEF));
                 }
                 for (int i = 0; i < 5; i++)
                 {
                     comboGDuty[i].SelectedIndex = 1;
-                    EEPDefine.eepromTemp[888 + nEachCh + i * 6] = (byte)(0x10 | (EEPDefine.eepromTemp[888 + nEachCh + i * 6] & 0xEF));
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + i * EEPDefine.nGroup_Step] = (byte)(0x10 | (EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + i * EEPDefine.nGroup_Step] & 0xEF));
                 }
             }
             else
@@ -118,7 +118,7 @@ namespace VoicePager
             int data;
             int data_value;
             int cnt = 0;
-            nEachCh = 160 * (eachch - 3);
+            nEachCh = EEPDefine.nCh_Step * (eachch - 3);
 
             double iTmp1;
             double iTmp2;
@@ -127,7 +127,7 @@ namespace VoicePager
 
             // The stored count is a 16-bit little-endian word at 770/771 plus a 7-bit fraction at
             // 772; the three bytes together make (word*128 + fraction) steps.
-            iTmp1 = (EEPDefine.eepromTemp[770 + nEachCh] + (EEPDefine.eepromTemp[771 + nEachCh] * 256));
+            iTmp1 = (EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh] + (EEPDefine.eepromTemp[771 + nEachCh] * 256));
             iTmp2 = EEPDefine.eepromTemp[772 + nEachCh] / 128.0;
 
             // A zero word means an unprogrammed channel and shows an empty frequency box; the
@@ -140,19 +140,19 @@ namespace VoicePager
             {
                 // The two low bits of byte 773 pick the step in hertz: 0 gives 2500, 1 gives 3125,
                 // 2 gives 5000, 3 gives 6250.
-                if ((EEPDefine.eepromTemp[773 + nEachCh] & 0x3) == 0x0)
+                if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x0)
                 {
                     cnt = 2500;
                 }
-                else if ((EEPDefine.eepromTemp[773 + nEachCh] & 0x3) == 0x1)
+                else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x1)
                 {
                     cnt = 3125;
                 }
-                else if ((EEPDefine.eepromTemp[773 + nEachCh] & 0x3) == 0x2)
+                else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x2)
                 {
                     cnt = 5000;
                 }
-                else if ((EEPDefine.eepromTemp[773 + nEachCh] & 0x3) == 0x3)
+                else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x3)
                 {
                     cnt = 6250;
                 }
@@ -163,19 +163,19 @@ namespace VoicePager
                 // Band codes below 2 store frequency plus 45.1 MHz, so it is subtracted here;
                 // other bands store it minus 45.1 MHz, so it is added back, matching
                 // RXFreq_Setting, which also takes the band code from the low nibble.
-                fRXFreq = ((EEPDefine.eepromTemp[258] & 0x0F) < 2) ? fTmp - 45100000 : fTmp + 45100000;
+                fRXFreq = ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Band] & 0x0F) < 2) ? fTmp - 45100000 : fTmp + 45100000;
                 fRXFreq /= 1000000.0;
                 sPreFreq = fRXFreq.ToString("F6");
             }
             txtFrequency.Text = sPreFreq;
 
             /******************************* Rx nBand Width ***********************************/
-            data = EEPDefine.eepromTemp[773 + nEachCh];
+            data = EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh];
             data_value = (data & 0x10) >> 4;
             cmbBW.SelectedIndex = data_value;
 
             /*********************************** Reset Mode **********************************/
-            data = EEPDefine.eepromTemp[777 + nEachCh];
+            data = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh];
             data_value = data & 0x07;
 
             // Tone system values 5 to 7 are out of range for the combo; they are rewritten as 3 in
@@ -183,7 +183,7 @@ namespace VoicePager
             if (data_value > 4)
             {
                 data_value = 3;
-                EEPDefine.eepromTemp[777 + nEachCh] = (byte)((EEPDefine.eepromTemp[777 + nEachCh] & 0x70) | 0x03);
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] = (byte)((EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x70) | 0x03);
             }
             cmbToneSystem.SelectedIndex = data_value;
 
@@ -194,7 +194,7 @@ namespace VoicePager
             if (data_value > 7)
             {
                 data_value = 0;
-                EEPDefine.eepromTemp[777 + nEachCh] = (byte)((EEPDefine.eepromTemp[777 + nEachCh] & 0x07) | 0x20);
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] = (byte)((EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x07) | 0x20);
             }
 
             // Reset modes 0, 2 and 3 have no delay time, so the delay spinner and its unit are
@@ -215,39 +215,39 @@ namespace VoicePager
             cmbReset.SelectedIndex = data_value;
 
             /*********************************** Decoding Option ***********************************/
-            if (EEPDefine.eepromTemp[774 + nEachCh] > 10)
+            if (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] > 10)
             {
-                EEPDefine.eepromTemp[774 + nEachCh] = 10;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh] = 10;
             }
-            cmbOption.SelectedIndex = EEPDefine.eepromTemp[774 + nEachCh];
+            cmbOption.SelectedIndex = EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh];
             // Call_Tone_Display runs after the option is set because which tone boxes apply
             // depends on it.
             Call_Tone_Display(cmbOption.SelectedIndex);
 
             /************************************* RSSI Threshold ***************************************/
-            data = EEPDefine.eepromTemp[775 + nEachCh] & 0x07;
+            data = EEPDefine.eepromTemp[EEPDefine.m_EEP_Squelch + nEachCh] & 0x07;
 
             // RSSI threshold uses the low three bits; values above 4 fall back to 2 so the track
             // bar value stays in range.
             if (data > 4)
             {
                 data = 0x02;
-                EEPDefine.eepromTemp[775 + nEachCh] = 0x02;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Squelch + nEachCh] = 0x02;
             }
             trackBar1.Value = data;
 
             /************************************* Delay time  ***************************************/
-            if (EEPDefine.eepromTemp[778 + nEachCh] < 1)
+            if (EEPDefine.eepromTemp[EEPDefine.m_EEP_ResetTimer + nEachCh] < 1)
             {
-                EEPDefine.eepromTemp[778 + nEachCh] = 7;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_ResetTimer + nEachCh] = 7;
             }
-            double fDelay_time = EEPDefine.eepromTemp[778 + nEachCh] * 0.5;
+            double fDelay_time = EEPDefine.eepromTemp[EEPDefine.m_EEP_ResetTimer + nEachCh] * 0.5;
             numericUpDown1.Value = (decimal)fDelay_time;
         }
 
         public void ToneCall_Data(int eachch)
         {
-            nEachCh = 160 * (eachch - 3);
+            nEachCh = EEPDefine.nCh_Step * (eachch - 3);
             double fTone;
             string sTone;
             int data_value;
@@ -256,20 +256,20 @@ namespace VoicePager
             {
                 // Each call slot is 10 bytes from 784: tone 1 at +0/+1 and tone 2 at +2/+3 as
                 // little-endian tenths of a hertz, so 14250 shows as 1425.0.
-                fTone = (EEPDefine.eepromTemp[784 + nEachCh + cnt * 10 + 1] * 256) + EEPDefine.eepromTemp[784 + nEachCh + cnt * 10];
+                fTone = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + cnt * EEPDefine.nCall_Step + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + cnt * EEPDefine.nCall_Step];
 
                 // A stored zero means no tone and shows an empty box rather than 0.0.
                 sTone = (fTone == 0) ? "" : (fTone / 10).ToString("F1");
                 textTone1Call[cnt].Text = sTone;
 
-                fTone = (EEPDefine.eepromTemp[786 + nEachCh + cnt * 10 + 1] * 256) + EEPDefine.eepromTemp[786 + nEachCh + cnt * 10];
+                fTone = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + cnt * EEPDefine.nCall_Step + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + cnt * EEPDefine.nCall_Step];
 
                 sTone = (fTone == 0) ? "" : (fTone / 10).ToString("F1");
                 textTone2Call[cnt].Text = sTone;
 
                 // The byte at +8 packs the alert in bits 0 to 3, duty in bit 4 and vibrate in bit
                 // 5.
-                byte temp = EEPDefine.eepromTemp[792 + nEachCh + cnt * 10];
+                byte temp = EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + cnt * EEPDefine.nCall_Step];
 
                 data_value = temp & 0x0F;
 
@@ -278,7 +278,7 @@ namespace VoicePager
                 if (data_value > 14)
                 {
                     data_value = 0;
-                    EEPDefine.eepromTemp[792 + nEachCh + cnt * 10] = (byte)(EEPDefine.eepromTemp[792 + nEachCh + cnt * 10] & 0xF0);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + cnt * EEPDefine.nCall_Step] = (byte)(EEPDefine.eepromTemp[EEPDefine.m_EEP_ToneOpt + nEachCh + cnt * EEPDefine.nCall_Step] & 0xF0);
                 }
                 comboAlert[cnt].SelectedIndex = data_value;
 
@@ -292,7 +292,7 @@ namespace VoicePager
 
         public void GroupCall_Data(int eachch)
         {
-            nEachCh = 160 * (eachch - 3);
+            nEachCh = EEPDefine.nCh_Step * (eachch - 3);
             double fTone;
             string sTone;
             int data_value;
@@ -301,19 +301,19 @@ namespace VoicePager
             {
                 // Group call slots are 6 bytes apart from 884, with one tone word and the same
                 // packed alert/duty/vibrate byte at +4.
-                fTone = (EEPDefine.eepromTemp[884 + nEachCh + cnt * 6 + 1] * 256) + EEPDefine.eepromTemp[884 + nEachCh + cnt * 6];
+                fTone = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + cnt * EEPDefine.nGroup_Step + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + cnt * EEPDefine.nGroup_Step];
 
                 sTone = (fTone == 0) ? "" : (fTone / 10).ToString("F1");
                 textGroupCall[cnt].Text = sTone;
 
-                byte temp = EEPDefine.eepromTemp[888 + nEachCh + cnt * 6];
+                byte temp = EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + cnt * EEPDefine.nGroup_Step];
 
                 data_value = temp & 0x0F;
 
                 if (data_value > 14)
                 {
                     data_value = 0;
-                    EEPDefine.eepromTemp[888 + nEachCh + cnt * 6] = (byte)(EEPDefine.eepromTemp[888 + nEachCh + cnt * 6] & 0xF0);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + cnt * EEPDefine.nGroup_Step] = (byte)(EEPDefine.eepromTemp[EEPDefine.m_EEP_GroupOpt + nEachCh + cnt * EEPDefine.nGroup_Step] & 0xF0);
                 }
                 comboGAlert[cnt].SelectedIndex = data_value;
 
@@ -539,7 +539,7 @@ namespace VoicePager
 
             // Only the low nibble selects the band; code 1 is V band 143 to 174 MHz and all others
             // use 450 to 486 MHz.
-            int freqBand = EEPDefine.eepromTemp[258] & 0x0F;
+            int freqBand = EEPDefine.eepromTemp[EEPDefine.m_EEP_Band] & 0x0F;
             if (freqBand == 1)    // V BAND
             {
                 band = 143;
@@ -596,7 +596,7 @@ namespace VoicePager
                 // with the coarser step code 2.
                 if (((fRXFreq + iTmp) % 5000) == 0)
                 {
-                    EEPDefine.eepromTemp[773 + nEachCh] = (byte)((EEPDefine.eepromTemp[773 + nEachCh] & 0xFC) | 0x02);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] = (byte)((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0xFC) | 0x02);
 
                     if (fRXFreq == 0)
                     {
@@ -617,13 +617,13 @@ namespace VoicePager
                     }
                     txtFrequency.Text = sPreFreq;
 
-                    EEPDefine.eepromTemp[770 + nEachCh] = (byte)((n1) & 0xff);
-                    EEPDefine.eepromTemp[770 + nEachCh + 1] = (byte)(((n1) & 0xff00) / 256);
-                    EEPDefine.eepromTemp[770 + nEachCh + 2] = (byte)(n2);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh] = (byte)((n1) & 0xff);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh + 1] = (byte)(((n1) & 0xff00) / 256);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh + 2] = (byte)(n2);
                 }
                 else if (((fRXFreq + iTmp) % 2500) == 0)
                 {
-                    EEPDefine.eepromTemp[773 + nEachCh] = (byte)((EEPDefine.eepromTemp[773 + nEachCh] & 0xFC) | 0x00);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] = (byte)((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0xFC) | 0x00);
 
                     if (fRXFreq == 0)
                     {
@@ -641,9 +641,9 @@ namespace VoicePager
                     }
                     txtFrequency.Text = sPreFreq;
 
-                    EEPDefine.eepromTemp[770 + nEachCh] = (byte)((n1) & 0xff);
-                    EEPDefine.eepromTemp[770 + nEachCh + 1] = (byte)(((n1) & 0xff00) / 256);
-                    EEPDefine.eepromTemp[770 + nEachCh + 2] = (byte)(n2);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh] = (byte)((n1) & 0xff);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh + 1] = (byte)(((n1) & 0xff00) / 256);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh + 2] = (byte)(n2);
                 }
                 else
                 {
@@ -662,7 +662,7 @@ namespace VoicePager
 
                 if (((fRXFreq + iTmp) % 6250) == 0)
                 {
-                    EEPDefine.eepromTemp[773 + nEachCh] = (byte)((EEPDefine.eepromTemp[773 + nEachCh] & 0xFC) | 0x03);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] = (byte)((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0xFC) | 0x03);
 
                     if (fRXFreq == 0)
                     {
@@ -680,9 +680,9 @@ namespace VoicePager
                     }
                     txtFrequency.Text = sPreFreq;
 
-                    EEPDefine.eepromTemp[770 + nEachCh] = (byte)((n1) & 0xff);
-                    EEPDefine.eepromTemp[770 + nEachCh + 1] = (byte)(((n1) & 0xff00) / 256);
-                    EEPDefine.eepromTemp[770 + nEachCh + 2] = (byte)(n2);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh] = (byte)((n1) & 0xff);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh + 1] = (byte)(((n1) & 0xff00) / 256);
+                    EEPDefine.eepromTemp[EEPDefine.m_EEP_RX_pll + nEachCh + 2] = (byte)(n2);
                 }
                 else
                 {
@@ -713,7 +713,7 @@ namespace VoicePager
                         "Tone Frequency",
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
-                    val1 = (EEPDefine.eepromTemp[784 + nEachCh + call * 10 + 1] * 256) + EEPDefine.eepromTemp[784 + nEachCh + call * 10];
+                    val1 = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step];
 
                     sTone = (val1 == 0) ? "" : (val1 / 10).ToString("F1");
                     textTone1Call[call].Text = sTone;
@@ -726,18 +726,18 @@ namespace VoicePager
                 // word and the bytes at +4/+5 of the slot.
                 if (tone1 == ".")
                 {
-                    val1 = (EEPDefine.eepromTemp[784 + nEachCh + call * 10 + 1] * 256) + EEPDefine.eepromTemp[784 + nEachCh + call * 10];
+                    val1 = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step];
 
                     sTone = (val1 == 0) ? "" : (val1 / 10).ToString("F1");
                     textTone1Call[call].Text = sTone;
                     return;
                 }
 
-                EEPDefine.eepromTemp[784 + nEachCh + call * 10] = 0;
-                EEPDefine.eepromTemp[784 + nEachCh + call * 10 + 1] = 0;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step] = 0;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step + 1] = 0;
 
-                EEPDefine.eepromTemp[788 + nEachCh + call * 10] = 0;
-                EEPDefine.eepromTemp[789 + nEachCh + call * 10] = 0;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + nEachCh + call * EEPDefine.nCall_Step] = 0;
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + nEachCh + call * EEPDefine.nCall_Step] = 0;
                 return;
             }
 
@@ -751,7 +751,7 @@ namespace VoicePager
             val[0] = 2800;
             // Tone systems 0, 1, and 2 or 4, snap the input to the nearest entry of their own
             // table; other systems keep the typed value clamped to 280 to 3400 Hz.
-            if ((EEPDefine.eepromTemp[777 + nEachCh] & 0x07) == 0x00) // Pritatro
+            if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x07) == 0x00) // Pritatro
             {
                 for (int i = 0; i < ToneFreq.Mot_Tone_Table.Length; i++)
                 {
@@ -765,7 +765,7 @@ namespace VoicePager
                     }
                 }
             }
-            else if ((EEPDefine.eepromTemp[777 + nEachCh] & 0x07) == 0x01) // GE
+            else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x07) == 0x01) // GE
             {
                 for (int i = 0; i < ToneFreq.GE_Tone_Table.Length; i++)
                 {
@@ -779,8 +779,8 @@ namespace VoicePager
                     }
                 }
             }
-            else if ((EEPDefine.eepromTemp[777 + nEachCh] & 0x07) == 0x02 ||
-                (EEPDefine.eepromTemp[777 + nEachCh] & 0x07) == 0x04) // PL
+            else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x07) == 0x02 ||
+                (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone_Sys + nEachCh] & 0x07) == 0x04) // PL
             {
                 for (int i = 0; i < ToneFreq.PL_Tone_Table.Length; i++)
                 {
@@ -820,7 +820,7 @@ namespace VoicePager
                     "Tone Frequency Error",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
-                val1 = (EEPDefine.eepromTemp[784 + nEachCh + call * 10 + 1] * 256) + EEPDefine.eepromTemp[784 + nEachCh + call * 10];
+                val1 = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + call * EEPDefine.nCall_Step];
 
                 sTone = (val1 == 0) ? "" : (val1 / 10).ToString("F1");
                 textTone1Call[call].Text = sTone;

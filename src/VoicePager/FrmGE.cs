@@ -164,20 +164,20 @@ namespace VoicePager
                 case 1:
                     // Two bytes, low byte first, hold the tone in tenths: 0x37 low and 0x14 high
                     // give 0x14 * 256 + 0x37 = 5175, shown as 517.5.
-                    dTone = (EEPDefine.eepromTemp[784 +
-                             (nEachCh + nCall * 10) + 1] * 256) +
-                            (EEPDefine.eepromTemp[784 + (nEachCh + nCall * 10)]);
+                    dTone = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq +
+                             (nEachCh + nCall * EEPDefine.nCall_Step) + 1] * 256) +
+                            (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh + nCall * EEPDefine.nCall_Step)]);
                     break;
                 case 2:
-                    dTone = (EEPDefine.eepromTemp[786 +
-                             (nEachCh + nCall * 10) + 1] * 256) +
-                            (EEPDefine.eepromTemp[786 + (nEachCh + nCall * 10)]);
+                    dTone = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq +
+                             (nEachCh + nCall * EEPDefine.nCall_Step) + 1] * 256) +
+                            (EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + (nEachCh + nCall * EEPDefine.nCall_Step)]);
                     break;
                 case 3:
                     // This tone uses base 884 and a stride of 6 per call, not 784/786 with a
                     // stride of 10.
-                    dTone = (EEPDefine.eepromTemp[884 + nEachCh + (nCall * 6) + 1] * 256) +
-                            (EEPDefine.eepromTemp[884 + nEachCh + (nCall * 6)]);
+                    dTone = (EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + (nCall * EEPDefine.nGroup_Step) + 1] * 256) +
+                            (EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + (nCall * EEPDefine.nGroup_Step)]);
                     break;
             }
 

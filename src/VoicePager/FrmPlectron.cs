@@ -207,13 +207,13 @@ namespace VoicePager
                 // shown as "643.0". Slots 1 and 2 sit two bytes apart in a 10-byte block per call;
                 // slot 3 uses a 6-byte block per call starting at 884.
                 case 1:
-                    iValue = ((EEPDefine.eepromTemp[784 + nEachCh + (nCall * 10) + 1] * 256) + EEPDefine.eepromTemp[784 + nEachCh + (nCall * 10)]);
+                    iValue = ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + (nCall * EEPDefine.nCall_Step) + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + nEachCh + (nCall * EEPDefine.nCall_Step)]);
                     break;
                 case 2:
-                    iValue = ((EEPDefine.eepromTemp[786 + nEachCh + (nCall * 10) + 1] * 256) + EEPDefine.eepromTemp[786 + nEachCh + (nCall * 10)]);
+                    iValue = ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + (nCall * EEPDefine.nCall_Step) + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + nEachCh + (nCall * EEPDefine.nCall_Step)]);
                     break;
                 case 3:
-                    iValue = ((EEPDefine.eepromTemp[884 + nEachCh + (nCall * 6) + 1] * 256) + EEPDefine.eepromTemp[884 + nEachCh + (nCall * 6)]);
+                    iValue = ((EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + (nCall * EEPDefine.nGroup_Step) + 1] * 256) + EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + nEachCh + (nCall * EEPDefine.nGroup_Step)]);
                     break;
             }
 

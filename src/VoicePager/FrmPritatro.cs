@@ -267,13 +267,13 @@ namespace VoicePager
                     // The stored value is a 16-bit little-endian word, with the low byte at the
                     // base offset and the high byte at the next one. For example, low 233 and high
                     // 12 give 12 * 256 + 233 = 3305, which becomes "330.5" below.
-                    data = EEPDefine.eepromTemp[784 + this.nEachCh + this.nCall * 10 + 1] * 256 + EEPDefine.eepromTemp[784 + this.nEachCh + this.nCall * 10];
+                    data = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + this.nEachCh + this.nCall * EEPDefine.nCall_Step + 1] * 256 + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + this.nEachCh + this.nCall * EEPDefine.nCall_Step];
                     break;
                 case 2:
-                    data = EEPDefine.eepromTemp[786 + this.nEachCh + this.nCall * 10 + 1] * 256 + EEPDefine.eepromTemp[786 + this.nEachCh + this.nCall * 10];
+                    data = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + this.nEachCh + this.nCall * EEPDefine.nCall_Step + 1] * 256 + EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + this.nEachCh + this.nCall * EEPDefine.nCall_Step];
                     break;
                 case 3:
-                    data = EEPDefine.eepromTemp[884 + this.nEachCh + this.nCall * 6 + 1] * 256 + EEPDefine.eepromTemp[884 + this.nEachCh + this.nCall * 6];
+                    data = EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + this.nEachCh + this.nCall * EEPDefine.nGroup_Step + 1] * 256 + EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + this.nEachCh + this.nCall * EEPDefine.nGroup_Step];
                     break;
             }
 

@@ -503,7 +503,7 @@ namespace VoicePager
             {
                 // Runs after the block loop, so these bytes take precedence over anything the loop
                 // stored at offsets 331-335 (block 5, bytes 320-383).
-                EEPDefine.EEPROM[331 + i] = Protocol._getFwVer[i];
+                EEPDefine.EEPROM[EEPDefine.m_EEP_Firmware_Ver + i] = Protocol._getFwVer[i];
             }
             return true;
         }

@@ -982,8 +982,8 @@ namespace VoicePager
             // frequency high, then start and end 4 bytes after the frequency.
             if (nTone == 1)
             {
-                EEPDefine.eepromTemp[784 + (nEachCh) + (nCall * 10)] = (byte)(nFreq & 0xFF);
-                EEPDefine.eepromTemp[784 + (nEachCh) + (nCall * 10) + 1] = (byte)((nFreq & 0xFF00) >> 8);
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)(nFreq & 0xFF);
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (nCall * EEPDefine.nCall_Step) + 1] = (byte)((nFreq & 0xFF00) >> 8);
 
                 // Start byte: for 1000.0 Hz, 118920 * 1000.2 / 3579545 gives about 33.2, truncated
                 // to 33. Tones high enough to push this past 255 wrap in the byte cast.
@@ -992,28 +992,28 @@ namespace VoicePager
                 // 984.2, so 991 - 984.2 + 0.5 gives 7.3, stored as 7. The +0.5 rounds to nearest;
                 // a negative result does not wrap cleanly in the byte cast.
                 end = (byte)(991.0000002768509 - (start * 119318.1667 / (4 * freq / 10)) + 0.5);
-                EEPDefine.eepromTemp[788 + (nEachCh) + (nCall * 10)] = (byte)start;                    // Start
-                EEPDefine.eepromTemp[789 + (nEachCh) + (nCall * 10)] = (byte)end;                    // End
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)start;                    // Start
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)end;                    // End
             }
             else if (nTone == 2)
             {
-                EEPDefine.eepromTemp[786 + (nEachCh) + (nCall * 10)] = (byte)((nFreq & 0xFF));
-                EEPDefine.eepromTemp[786 + (nEachCh) + (nCall * 10) + 1] = (byte)((nFreq & 0xFF00) >> 8);
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)((nFreq & 0xFF));
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + (nCall * EEPDefine.nCall_Step) + 1] = (byte)((nFreq & 0xFF00) >> 8);
 
                 start = (byte)(118920.0 * (freq / 10) / 3579545);
                 end = (byte)(991.0000002768509 - (start * 119318.1667 / (4 * freq / 10)) + 0.5);
-                EEPDefine.eepromTemp[790 + (nEachCh) + (nCall * 10)] = (byte)start;                    // Start
-                EEPDefine.eepromTemp[791 + (nEachCh) + (nCall * 10)] = (byte)end;                    // End
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)start;                    // Start
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)end;                    // End
             }
             else
             {
-                EEPDefine.eepromTemp[884 + (nEachCh) + (nCall * 6)] = (byte)((nFreq & 0xFF));
-                EEPDefine.eepromTemp[884 + (nEachCh) + (nCall * 6) + 1] = (byte)((nFreq & 0xFF00) >> 8);
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + (nEachCh) + (nCall * EEPDefine.nGroup_Step)] = (byte)((nFreq & 0xFF));
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + (nEachCh) + (nCall * EEPDefine.nGroup_Step) + 1] = (byte)((nFreq & 0xFF00) >> 8);
 
                 start = (byte)(118920.0 * (freq / 10) / 3579545);
                 end = (byte)(991.0000002768509 - (start * 119318.1667 / (4 * freq / 10)) + 0.5);
-                EEPDefine.eepromTemp[886 + (nEachCh) + (nCall * 6)] = (byte)start;                    // Start
-                EEPDefine.eepromTemp[887 + (nEachCh) + (nCall * 6)] = (byte)end;                    // End
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + (nEachCh) + (nCall * EEPDefine.nGroup_Step)] = (byte)start;                    // Start
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + (nEachCh) + (nCall * EEPDefine.nGroup_Step)] = (byte)end;                    // End
             }
             // After the slot is written, the mode byte at 774 + nEachCh decides which companion
             // copies are refreshed. These copies always read call 0's slots, whatever nCall was.
@@ -1021,21 +1021,21 @@ namespace VoicePager
             {
                 // Modes 0-2 copy call 0's tone 1 into call 1's tone 1 slot. Mode 9 copies it into
                 // the 884 table instead.
-                switch (EEPDefine.eepromTemp[774 + nEachCh])
+                switch (EEPDefine.eepromTemp[EEPDefine.m_EEP_CodeOpt + nEachCh])
                 {
                     case 0:
                     case 1:
                     case 2:
-                        EEPDefine.eepromTemp[784 + (nEachCh) + (10)] = (byte)EEPDefine.eepromTemp[784 + (nEachCh)];    ////Invert 값에 normal값 적용
-                        EEPDefine.eepromTemp[784 + (nEachCh) + (10) + 1] = (byte)EEPDefine.eepromTemp[784 + (nEachCh) + 1]; ////Invert 값에 normal값 적용
-                        EEPDefine.eepromTemp[788 + (nEachCh) + (10)] = EEPDefine.eepromTemp[788 + (nEachCh)];    ////Invert 값에 normal값 적용
-                        EEPDefine.eepromTemp[789 + (nEachCh) + (10)] = EEPDefine.eepromTemp[789 + (nEachCh)];    ////Invert 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (10)] = (byte)EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh)];    ////Invert 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (10) + 1] = (byte)EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + 1]; ////Invert 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh) + (10)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh)];    ////Invert 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh) + (10)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh)];    ////Invert 값에 normal값 적용
                         break;
                     case 9:
-                        EEPDefine.eepromTemp[884 + (nEachCh)] = EEPDefine.eepromTemp[784 + (nEachCh)];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[884 + (nEachCh) + 1] = EEPDefine.eepromTemp[784 + (nEachCh) + 1];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[886 + (nEachCh)] = EEPDefine.eepromTemp[788 + (nEachCh)];    ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[887 + (nEachCh)] = EEPDefine.eepromTemp[789 + (nEachCh)];     ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + (nEachCh)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh)];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_Freq + (nEachCh) + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + 1];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + (nEachCh)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh)];    ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + (nEachCh)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh)];     ////Origianl 값에 normal값 적용
                         break;
                     default:
                         break;
@@ -1049,46 +1049,46 @@ namespace VoicePager
                 // call 0 and call 1 tone 2. Mode 1 uses call 1 only; modes 4-5 use call 0 only.
                 // Mode 7 mirrors call 0 into call 1. Mode 8 does both the mirror and the 884 copy.
                 // Other modes copy nothing.
-                switch (EEPDefine.eepromTemp[(774 + (nEachCh))])
+                switch (EEPDefine.eepromTemp[(EEPDefine.m_EEP_CodeOpt + (nEachCh))])
                 {
                     case 0:
-                        EEPDefine.eepromTemp[(884 + (nEachCh))] = EEPDefine.eepromTemp[(786 + (nEachCh))];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(884 + (nEachCh)) + 1] = EEPDefine.eepromTemp[(786 + (nEachCh)) + 1];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(886 + (nEachCh))] = EEPDefine.eepromTemp[(790 + (nEachCh))];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(887 + (nEachCh))] = EEPDefine.eepromTemp[(791 + (nEachCh))];    ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(884 + 6 + (nEachCh))] = EEPDefine.eepromTemp[(786 + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
-                        EEPDefine.eepromTemp[(884 + 6 + (nEachCh)) + 1] = EEPDefine.eepromTemp[(786 + (nEachCh) + 10) + 1];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
-                        EEPDefine.eepromTemp[(886 + 6 + (nEachCh))] = EEPDefine.eepromTemp[(790 + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
-                        EEPDefine.eepromTemp[(887 + 6 + (nEachCh))] = EEPDefine.eepromTemp[(791 + (nEachCh) + 10)];   ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh))];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh)) + 1] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh)) + 1];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_NVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh))];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_RVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh))];    ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + 6 + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + 6 + (nEachCh)) + 1] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10) + 1];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_NVal + 6 + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_RVal + 6 + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh) + 10)];   ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
                         break;
                     case 1:
-                        EEPDefine.eepromTemp[(884 + (nEachCh))] = EEPDefine.eepromTemp[(786 + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
-                        EEPDefine.eepromTemp[(884 + (nEachCh)) + 1] = EEPDefine.eepromTemp[(786 + (nEachCh) + 10) + 1];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
-                        EEPDefine.eepromTemp[(886 + (nEachCh))] = EEPDefine.eepromTemp[(790 + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
-                        EEPDefine.eepromTemp[(887 + (nEachCh))] = EEPDefine.eepromTemp[(791 + (nEachCh) + 10)];   ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh)) + 1] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10) + 1];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_NVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh) + 10)];  ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_RVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh) + 10)];   ////Origianl 값에 normal값 적용 Digital Tone은 Invert값이 있음 
                         break;
                     case 4:
                     case 5:
-                        EEPDefine.eepromTemp[(884 + (nEachCh))] = EEPDefine.eepromTemp[(786 + (nEachCh))];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(884 + (nEachCh)) + 1] = EEPDefine.eepromTemp[(786 + (nEachCh)) + 1];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(886 + (nEachCh))] = EEPDefine.eepromTemp[(790 + (nEachCh))];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(887 + (nEachCh))] = EEPDefine.eepromTemp[(791 + (nEachCh))];    ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh))];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh)) + 1] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh)) + 1];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_NVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh))];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_RVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh))];    ////Origianl 값에 normal값 적용
                         break;
                     case 7:
-                        EEPDefine.eepromTemp[(786 + (nEachCh) + 10)] = EEPDefine.eepromTemp[(786 + (nEachCh))];  ////Invert 값에 normal값 적용  
-                        EEPDefine.eepromTemp[(786 + (nEachCh) + 10) + 1] = EEPDefine.eepromTemp[(786 + (nEachCh)) + 1];  ////Invert 값에 normal값 적용  
-                        EEPDefine.eepromTemp[(790 + (nEachCh) + 10)] = EEPDefine.eepromTemp[(790 + (nEachCh))];   ////Invert 값에 normal값 적용  
-                        EEPDefine.eepromTemp[(791 + (nEachCh) + 10)] = EEPDefine.eepromTemp[(791 + (nEachCh))];   ////Invert 값에 normal값 적용 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10)] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh))];  ////Invert 값에 normal값 적용  
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10) + 1] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh)) + 1];  ////Invert 값에 normal값 적용  
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh) + 10)] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh))];   ////Invert 값에 normal값 적용  
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh) + 10)] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh))];   ////Invert 값에 normal값 적용 
                         break;
                     case 8:
-                        EEPDefine.eepromTemp[(786 + (nEachCh) + 10)] = EEPDefine.eepromTemp[(786 + (nEachCh))];  ////Invert 값에 normal값 적용  
-                        EEPDefine.eepromTemp[(786 + (nEachCh) + 10) + 1] = EEPDefine.eepromTemp[(786 + (nEachCh)) + 1];  ////Invert 값에 normal값 적용  
-                        EEPDefine.eepromTemp[(790 + (nEachCh) + 10)] = EEPDefine.eepromTemp[(790 + (nEachCh))];   ////Invert 값에 normal값 적용  
-                        EEPDefine.eepromTemp[(791 + (nEachCh) + 10)] = EEPDefine.eepromTemp[(791 + (nEachCh))];   ////Invert 값에 normal값 적용 
-                        EEPDefine.eepromTemp[(884 + (nEachCh))] = EEPDefine.eepromTemp[(786 + (nEachCh))];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(884 + (nEachCh)) + 1] = EEPDefine.eepromTemp[(786 + (nEachCh)) + 1];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(886 + (nEachCh))] = EEPDefine.eepromTemp[(790 + (nEachCh))];   ////Origianl 값에 normal값 적용
-                        EEPDefine.eepromTemp[(887 + (nEachCh))] = EEPDefine.eepromTemp[(791 + (nEachCh))];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10)] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh))];  ////Invert 값에 normal값 적용  
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh) + 10) + 1] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh)) + 1];  ////Invert 값에 normal값 적용  
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh) + 10)] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh))];   ////Invert 값에 normal값 적용  
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh) + 10)] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh))];   ////Invert 값에 normal값 적용 
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh))];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_Freq + (nEachCh)) + 1] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_Freq + (nEachCh)) + 1];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_NVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_NVal + (nEachCh))];   ////Origianl 값에 normal값 적용
+                        EEPDefine.eepromTemp[(EEPDefine.m_EEP_Group_RVal + (nEachCh))] = EEPDefine.eepromTemp[(EEPDefine.m_EEP_Tone2_RVal + (nEachCh))];   ////Origianl 값에 normal값 적용
                         break;
                     default:
                         break;
