@@ -443,7 +443,7 @@ namespace VoicePager
 
         private bool GetRadioInformation()
         {
-            Protocol.Short_txCommand(0x92);
+            Protocol.Short_txCommand(Constants.CMD_TX_INFO);
             // Protocol clears _continue on failure, so its value after the command reports
             // success.
             return SerialCommunication._continue;
@@ -457,12 +457,12 @@ namespace VoicePager
             // calls sent with 0xB0 and renumbered from 0.
             if (_iNum < 10)
             {
-                cmd = 0xB5;
+                cmd = Constants.CMD_PLAY_ALERT;
                 message = (byte)_iNum;
             }
             else
             {
-                cmd = 0xB0;
+                cmd = Constants.CMD_PLAY_CUSTOM;
                 message = (byte)(_iNum - 10);
             }
 

@@ -382,8 +382,8 @@ namespace VoicePager
         /// </summary>
         private bool GetRadioInformation()
         {
-            Protocol.Short_txCommand(0x92);
-            _getRadioInfo = Convert.ToByte(SerialCommunication._responseBuffer[0]);
+            Protocol.Short_txCommand(Constants.CMD_TX_INFO);
+            _getRadioInfo = SerialCommunication._responseBuffer[0];
             if (SerialCommunication._continue)
             {
                 return true;
@@ -396,7 +396,7 @@ namespace VoicePager
 
         private bool CheckFWCRC()
         {
-            Protocol.Len1_txCommand(0xC0, 0x07);
+            Protocol.Len1_txCommand(Constants.CMD_TX_FWCRC, 0x07);
             if (SerialCommunication._continue)
             {
                 return true;
@@ -410,11 +410,11 @@ namespace VoicePager
         // Function : GetFWVersion
         private bool GetFWVersion()
         {
-            Protocol.Short_txCommand(0x70);
+            Protocol.Short_txCommand(Constants.CMD_TX_FW);
 
             for (int i = 0; i < 5; i++)
             {
-                Protocol._getFwVer[i] = Convert.ToByte(SerialCommunication._responseBuffer[i]);
+                Protocol._getFwVer[i] = SerialCommunication._responseBuffer[i];
             }
             if (SerialCommunication._continue)
             {
@@ -431,7 +431,7 @@ namespace VoicePager
         /// </summary>
         private bool GetModelNumber()
         {
-            Protocol.Short_txCommand(0x74);
+            Protocol.Short_txCommand(Constants.CMD_TX_MODEL);
 
             for (int i = 0; i < 16; i++)
             {
@@ -454,7 +454,7 @@ namespace VoicePager
         private bool EnterReadMode()
         {
 
-            Protocol.Short_txCommand(0x22);
+            Protocol.Short_txCommand(Constants.CMD_TX_READ);
             if (SerialCommunication._continue)
             {
                 return true;
@@ -510,7 +510,7 @@ namespace VoicePager
 
         private bool ExitReadMode()
         {
-            Protocol.Short_txCommand(0x23);
+            Protocol.Short_txCommand(Constants.CMD_TX_READ_EXIT);
             if (SerialCommunication._continue)
             {
                 return true;
@@ -523,7 +523,7 @@ namespace VoicePager
 
         private bool EnterWriteMode()
         {
-            Protocol.Short_txCommand(0x20);
+            Protocol.Short_txCommand(Constants.CMD_TX_WRITE);
             if (SerialCommunication._continue)
             {
                 return true;
@@ -571,7 +571,7 @@ namespace VoicePager
 
         private bool ExitWriteMode()
         {
-            Protocol.Short_txCommand(0x21);
+            Protocol.Short_txCommand(Constants.CMD_TX_WRITE_EXIT);
             if (SerialCommunication._continue)
             {
                 return true;
@@ -584,7 +584,7 @@ namespace VoicePager
 
         private bool ResetMode()
         {
-            Protocol.Short_txCommand(0x72);
+            Protocol.Short_txCommand(Constants.CMD_TX_RESET);
             if (SerialCommunication._continue)
             {
                 return true;

@@ -68,15 +68,15 @@ namespace VoicePager
 
             txCommand = new byte[5];
 
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (byte)cmd;
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = cmd;
             for (int i = 1; i < 3; i++)
             {
                 txSum +=  txCommand[i];
             }
-            txCommand[3] = (byte)txSum;
-            txCommand[4] = (0x03);
+            txCommand[3] = txSum;
+            txCommand[4] = Constants.FRAME_END;
 
 
             txLength = txCommand.Length;
@@ -93,9 +93,9 @@ namespace VoicePager
             byte txSum = 0;
 
             txCommand = new byte[9];
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (0x02);
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = Constants.CMD_TX_READ_MODE;
             txCommand[3] = (byte)((address & 0xFF00) >> 8);
             txCommand[4] = (byte)(address & 0xFF);
             txCommand[5] = (0x00);
@@ -104,8 +104,8 @@ namespace VoicePager
             {
                 txSum += (txCommand[i]);
             }
-            txCommand[7] = (byte)txSum;
-            txCommand[8] = (0x03);
+            txCommand[7] = txSum;
+            txCommand[8] = Constants.FRAME_END;
 
             txLength = txCommand.Length;
             SerialCommunication.SendCommand(100);
@@ -120,9 +120,9 @@ namespace VoicePager
             byte txSum = 0;
 
             txCommand = new byte[73];
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (0x01);
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = Constants.CMD_TX_WRITE_MODE;
             txCommand[3] = (byte)((address & 0xFF00) >> 8);
             txCommand[4] = (byte)(address & 0xFF);
             txCommand[5] = (0x00);
@@ -136,8 +136,8 @@ namespace VoicePager
                 txCommand[7 + j] = EEPDefine.EEPROM[address + j];
                 txSum += (txCommand[7 + j]);
             }
-            txCommand[0x47] = (byte)txSum;
-            txCommand[0x48] = (0x03);
+            txCommand[0x47] = txSum;
+            txCommand[0x48] = Constants.FRAME_END;
 
             txLength = txCommand.Length;
             SerialCommunication.SendCommand(100);
@@ -153,9 +153,9 @@ namespace VoicePager
             byte txSum = 0;
 
             txCommand = new byte[11];
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (0xA6);
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = Constants.CMD_ERASE_BLOCK;
             txCommand[3] = (0x00);
             txCommand[4] = (0x04);
             txCommand[5] = (byte)((start_addr & 0xFF00) >> 8);
@@ -166,8 +166,8 @@ namespace VoicePager
             {
                 txSum += (txCommand[j]);
             }
-            txCommand[9] = (byte)txSum;
-            txCommand[10] = (0x03);
+            txCommand[9] = txSum;
+            txCommand[10] = Constants.FRAME_END;
 
             txLength = txCommand.Length;
             SerialCommunication.SendCommand(1000);
@@ -181,9 +181,9 @@ namespace VoicePager
             byte txSum = 0;
 
             txCommand = new byte[10];
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (0xA2);
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = Constants.CMD_FLASH_READ;
             txCommand[3] = (0x00);
             txCommand[4] = (0x03);
             txCommand[5] = (byte)((sector & 0xFF00) >> 8);
@@ -193,8 +193,8 @@ namespace VoicePager
             {
                 txSum += (txCommand[j]);
             }
-            txCommand[8] = (byte)txSum;
-            txCommand[9] = (0x03);
+            txCommand[8] = txSum;
+            txCommand[9] = Constants.FRAME_END;
 
             txLength = txCommand.Length;
             SerialCommunication.SendCommand(500);
@@ -209,9 +209,9 @@ namespace VoicePager
             byte txSum = 0;
 
             txCommand = new byte[522];
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (0xA1);
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = Constants.CMD_FLASH_WRITE;
             txCommand[3] = (0x02);
             txCommand[4] = (0x03);
             txCommand[5] = (byte)((sector & 0xFF00) >> 8);
@@ -226,8 +226,8 @@ namespace VoicePager
                 txCommand[j] = UserVariable.readFlash[j - 8];
                 txSum += (txCommand[j]);
             }
-            txCommand[520] = (byte)txSum;
-            txCommand[521] = (0x03);
+            txCommand[520] = txSum;
+            txCommand[521] = Constants.FRAME_END;
 
             txLength = txCommand.Length;
             SerialCommunication.SendCommand(300);
@@ -238,18 +238,18 @@ namespace VoicePager
             byte txSum = 0;
 
             txCommand = new byte[8];
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (byte)cmd;
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = cmd;
             txCommand[3] = (0x00);
-            txCommand[4] = (byte)(0x1);
-            txCommand[5] = (byte)num;
+            txCommand[4] = (0x01);
+            txCommand[5] = num;
             for (int i = 1; i < 6; i++)
             {
                 txSum += txCommand[i];
             }
-            txCommand[6] = (byte)txSum;
-            txCommand[7] = (0x03);
+            txCommand[6] = txSum;
+            txCommand[7] = Constants.FRAME_END;
 
 
             txLength = txCommand.Length;
@@ -267,24 +267,24 @@ namespace VoicePager
             if (nMode < 10)
                 cnt = 0;
             txCommand = new byte[12 + cnt];
-            txCommand[0] = (0x02);
-            txCommand[1] = (0x71);
-            txCommand[2] = (0xB6);
+            txCommand[0] = Constants.FRAME_START;
+            txCommand[1] = Constants.PPS_MODE;
+            txCommand[2] = Constants.CMD_FUNC_SW;
             txCommand[3] = (0x00);
             txCommand[4] = (byte)(5 + cnt);
-            txCommand[5] = (byte)nMode;
-            txCommand[6] = (byte)nCh[0];
-            txCommand[7] = (byte)nCh[1];
-            txCommand[8] = (byte)nAlert;
-            txCommand[9] = (byte)nOpt;
+            txCommand[5] = nMode;
+            txCommand[6] = nCh[0];
+            txCommand[7] = nCh[1];
+            txCommand[8] = nAlert;
+            txCommand[9] = nOpt;
             for (int i = 0; i < cnt; i++)
-                txCommand[10 + i] = (byte)nCh[2 + i];
+                txCommand[10 + i] = nCh[2 + i];
             for (int i = 1; i < 10 + cnt; i++)
             {
                 txSum += txCommand[i];
             }
-            txCommand[10 + cnt] = (byte)txSum;
-            txCommand[11 + cnt] = (0x03);
+            txCommand[10 + cnt] = txSum;
+            txCommand[11 + cnt] = Constants.FRAME_END;
 
 
             txLength = txCommand.Length;
@@ -314,28 +314,28 @@ namespace VoicePager
             }
 
             crc = 0;
-        	for(int i = 0x200; i < 0x25F; i++)
+        	for(int i = EEPDefine.m_EEP_Wide_Len; i < EEPDefine.m_EEP_Wide_Sum; i++)
             {
-                crc += (int)EEPDefine.EEPROM[i] & 0xFF;
+                crc += EEPDefine.EEPROM[i] & 0xFF;
             }
-            EEPDefine.EEPROM[0x25F] = (byte)(crc & 0xFF);
+            EEPDefine.EEPROM[EEPDefine.m_EEP_Wide_Sum] = (byte)(crc & 0xFF);
 
 
             crc = 0;
-            for (int i = 0x280; i < 0x2BF; i++)
+            for (int i = EEPDefine.m_EEP_SW_Len; i < EEPDefine.m_EEP_SW_Sum; i++)
             {
-                crc += (int)EEPDefine.EEPROM[i] & 0xFF;
+                crc += EEPDefine.EEPROM[i] & 0xFF;
             }
-            EEPDefine.EEPROM[0x2BF] = (byte)(crc & 0xFF);
+            EEPDefine.EEPROM[EEPDefine.m_EEP_SW_Sum] = (byte)(crc & 0xFF);
 
             for (int block = 0; block < 5; block++)
             {
                 crc = 0;
-                for (int i = 0x300 + 0xA0 * block; i < 0x39F + 0xA0 * block; i++)
+                for (int i = EEPDefine.m_EEP_CH_Len + EEPDefine.nCh_Step * block; i < EEPDefine.m_EEP_EachSum + EEPDefine.nCh_Step * block; i++)
                 {
-                    crc += (int)EEPDefine.EEPROM[i] & 0xFF;
+                    crc += EEPDefine.EEPROM[i] & 0xFF;
                 }
-                EEPDefine.EEPROM[0x39F + 0xA0 * block] = (byte)(crc & 0xFF);
+                EEPDefine.EEPROM[EEPDefine.m_EEP_EachSum + EEPDefine.nCh_Step * block] = (byte)(crc & 0xFF);
             }
 
             // Copies 0x100-0x27E into 0x3C00-0x3D7E. This runs after the checksums so that the
@@ -634,7 +634,7 @@ namespace VoicePager
                     switch (state)
                     {
                         case 0:
-                            if (buffer[length] == 2)
+                            if (buffer[length] == Constants.FRAME_START)
                                 state = 1;
                             else
                                 state = 0;
@@ -642,7 +642,7 @@ namespace VoicePager
                             txSum = 0;
                             break;
                         case 1:
-                            if (buffer[length] == 128)
+                            if (buffer[length] == Constants.DEVICE_TO_PC)
                                 state = 2;
                             else
                                 state = 0;
@@ -652,7 +652,7 @@ namespace VoicePager
                         // Only code 3 (EEPROM data) carries a two-byte address; the others go
                         // straight to the length.
                         case 2:
-                            if (buffer[length] == 6)
+                            if (buffer[length] == Constants.CMD_ACK)
                             {
                                 // ACK (6) and NAK (21) have no body and jump directly to the
                                 // checksum byte. _statusOutcome then tells the caller which one
@@ -660,52 +660,52 @@ namespace VoicePager
                                 state = 8;
                                 _statusOutcome = 134;
                             }
-                            else if (buffer[length] == 21)
+                            else if (buffer[length] == Constants.CMD_NAK)
                             {
                                 state = 8;
                                 _statusOutcome = 149;
                             }
-                            else if (buffer[length] == 3)
+                            else if (buffer[length] == Constants.CMD_RX_READ)
                             {
                                 _statusOutcome = 131;
                                 state = 3;
                             }
-                            else if (buffer[length] == 147)
+                            else if (buffer[length] == Constants.CMD_RX_INFO)
                             {
                                 _statusOutcome = 130;
                                 state = 5;
                             }
-                            else if (buffer[length] == 113)
+                            else if (buffer[length] == Constants.CMD_RX_FW)
                             {
                                 _statusOutcome = 241;
                                 state = 5;
                             }
-                            else if (buffer[length] == 123)
+                            else if (buffer[length] == Constants.CMD_RX_CP)
                             {
                                 _statusOutcome = 251;
                                 state = 5;
                             }
-                            else if (buffer[length] == 119)
+                            else if (buffer[length] == Constants.CMD_RX_SERIAL)
                             {
                                 _statusOutcome = 247;
                                 state = 5;
                             }
-                            else if (buffer[length] == 117)
+                            else if (buffer[length] == Constants.CMD_RX_MODEL)
                             {
                                 _statusOutcome = 245;
                                 state = 5;
                             }
-                            else if (buffer[length] == 121)
+                            else if (buffer[length] == Constants.CMD_RX_BAND)
                             {
                                 _statusOutcome = 249;
                                 state = 5;
                             }
-                            else if (buffer[length] == 193)
+                            else if (buffer[length] == Constants.CMD_RX_FWCRC)
                             {
                                 _statusOutcome = 140;
                                 state = 5;
                             }
-                            else if (buffer[length] == 163)
+                            else if (buffer[length] == Constants.CMD_RX_ISDFLASH)
                             {
                                 _statusOutcome = 132;
                                 state = 5;
@@ -715,12 +715,12 @@ namespace VoicePager
                             txSum += buffer[length];
                             break;
                         case 3:
-                            address = (Convert.ToInt16(buffer[length])) << 8;
+                            address = buffer[length] << 8;
                             state = 4;
                             txSum += buffer[length];
                             break;
                         case 4:
-                            address += (Convert.ToInt16(buffer[length]));
+                            address += buffer[length];
                             state = 5;
                             txSum += buffer[length];
                             break;
@@ -729,7 +729,7 @@ namespace VoicePager
                         // flash read 0x0203 (515), and 0x0003 for code 193. Codes 251 and 249 are
                         // not length-checked.
                         case 5:
-                            rx_len = (Convert.ToInt16(buffer[length])) << 8;
+                            rx_len = buffer[length] << 8;
                             state = 6;
                             if (_statusOutcome == 131)
                             {
@@ -771,7 +771,7 @@ namespace VoicePager
                             break;
                         case 6:
                             cnt = 0;
-                            rx_len += (Convert.ToInt16(buffer[length]));
+                            rx_len += buffer[length];
                             state = 7;
                             if (_statusOutcome == 131)
                             {
@@ -844,7 +844,7 @@ namespace VoicePager
                                 state = 0;
                             break;
                         case 9:
-                            if (buffer[length] == 3)
+                            if (buffer[length] == Constants.FRAME_END)
                             {
                                 // EEPROM data lands in both EEPROM and eepromTemp at the address
                                 // taken from the frame.
@@ -992,8 +992,8 @@ namespace VoicePager
                 // 984.2, so 991 - 984.2 + 0.5 gives 7.3, stored as 7. The +0.5 rounds to nearest;
                 // a negative result does not wrap cleanly in the byte cast.
                 end = (byte)(991.0000002768509 - (start * 119318.1667 / (4 * freq / 10)) + 0.5);
-                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)start;                    // Start
-                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)end;                    // End
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = start;                    // Start
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = end;                    // End
             }
             else if (nTone == 2)
             {
@@ -1002,8 +1002,8 @@ namespace VoicePager
 
                 start = (byte)(118920.0 * (freq / 10) / 3579545);
                 end = (byte)(991.0000002768509 - (start * 119318.1667 / (4 * freq / 10)) + 0.5);
-                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)start;                    // Start
-                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = (byte)end;                    // End
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_NVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = start;                    // Start
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone2_RVal + (nEachCh) + (nCall * EEPDefine.nCall_Step)] = end;                    // End
             }
             else
             {
@@ -1012,8 +1012,8 @@ namespace VoicePager
 
                 start = (byte)(118920.0 * (freq / 10) / 3579545);
                 end = (byte)(991.0000002768509 - (start * 119318.1667 / (4 * freq / 10)) + 0.5);
-                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + (nEachCh) + (nCall * EEPDefine.nGroup_Step)] = (byte)start;                    // Start
-                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + (nEachCh) + (nCall * EEPDefine.nGroup_Step)] = (byte)end;                    // End
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_NVal + (nEachCh) + (nCall * EEPDefine.nGroup_Step)] = start;                    // Start
+                EEPDefine.eepromTemp[EEPDefine.m_EEP_Group_RVal + (nEachCh) + (nCall * EEPDefine.nGroup_Step)] = end;                    // End
             }
             // After the slot is written, the mode byte at 774 + nEachCh decides which companion
             // copies are refreshed. These copies always read call 0's slots, whatever nCall was.
@@ -1026,8 +1026,8 @@ namespace VoicePager
                     case 0:
                     case 1:
                     case 2:
-                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (10)] = (byte)EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh)];    ////Invert 값에 normal값 적용
-                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (10) + 1] = (byte)EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + 1]; ////Invert 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (10)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh)];    ////Invert 값에 normal값 적용
+                        EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + (10) + 1] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_Freq + (nEachCh) + 1]; ////Invert 값에 normal값 적용
                         EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh) + (10)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_NVal + (nEachCh)];    ////Invert 값에 normal값 적용
                         EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh) + (10)] = EEPDefine.eepromTemp[EEPDefine.m_EEP_Tone1_RVal + (nEachCh)];    ////Invert 값에 normal값 적용
                         break;
