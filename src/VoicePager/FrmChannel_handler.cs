@@ -755,13 +755,13 @@ namespace VoicePager
             {
                 for (int i = 0; i < ToneFreq.Mot_Tone_Table.Length; i++)
                 {
-                    val_temp = (double)Convert.ToDouble(ToneFreq.Mot_Tone_Table[i]);
+                    val_temp = Convert.ToDouble(ToneFreq.Mot_Tone_Table[i]);
 
                     val[1] = (val1 >= val_temp) ? (val1 - val_temp) : (val_temp - val1);
                     if (val[0] > val[1])
                     {
                         val[0] = val[1];
-                        val[2] = (double)Convert.ToDouble(ToneFreq.Mot_Tone_Table[i]);
+                        val[2] = Convert.ToDouble(ToneFreq.Mot_Tone_Table[i]);
                     }
                 }
             }
@@ -769,13 +769,13 @@ namespace VoicePager
             {
                 for (int i = 0; i < ToneFreq.GE_Tone_Table.Length; i++)
                 {
-                    val_temp = (double)Convert.ToDouble(ToneFreq.GE_Tone_Table[i]);
+                    val_temp = Convert.ToDouble(ToneFreq.GE_Tone_Table[i]);
 
                     val[1] = (val1 >= val_temp) ? (val1 - val_temp) : (val_temp - val1);
                     if (val[0] > val[1])
                     {
                         val[0] = val[1];
-                        val[2] = (double)Convert.ToDouble(ToneFreq.GE_Tone_Table[i]);
+                        val[2] = Convert.ToDouble(ToneFreq.GE_Tone_Table[i]);
                     }
                 }
             }
@@ -784,13 +784,13 @@ namespace VoicePager
             {
                 for (int i = 0; i < ToneFreq.PL_Tone_Table.Length; i++)
                 {
-                    val_temp = (double)Convert.ToDouble(ToneFreq.PL_Tone_Table[i]);
+                    val_temp = Convert.ToDouble(ToneFreq.PL_Tone_Table[i]);
 
                     val[1] = (val1 >= val_temp) ? (val1 - val_temp) : (val_temp - val1);
                     if (val[0] > val[1])
                     {
                         val[0] = val[1];
-                        val[2] = (double)Convert.ToDouble(ToneFreq.PL_Tone_Table[i]);
+                        val[2] = Convert.ToDouble(ToneFreq.PL_Tone_Table[i]);
                     }
                 }
             }

@@ -32,11 +32,11 @@ namespace VoicePager
             string _regComPort = registryKey.GetValue("COM", "").ToString();
 
             cmbComPort.Items.Clear();
-            foreach (string _converted in SerialCommunication.GetSerialPort())
+            foreach (string _portName in SerialCommunication.GetSerialPort())
             {
                 // The combo is sorted, so index 0 is the lowest-sorting port name, not the first
                 // one returned.
-                cmbComPort.Items.Add(_converted);
+                cmbComPort.Items.Add(_portName);
             }
 
             // Detached so that setting Checked below does not fire it, then reattached at the end.
