@@ -117,7 +117,7 @@ namespace VoicePager
         {
             int data;
             int data_value;
-            int cnt = 0;
+            int stepHz = 0;
             nEachCh = EEPDefine.nCh_Step * (eachch - 3);
 
             double iTmp1;
@@ -142,24 +142,24 @@ namespace VoicePager
                 // 2 gives 5000, 3 gives 6250.
                 if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x0)
                 {
-                    cnt = 2500;
+                    stepHz = 2500;
                 }
                 else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x1)
                 {
-                    cnt = 3125;
+                    stepHz = 3125;
                 }
                 else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x2)
                 {
-                    cnt = 5000;
+                    stepHz = 5000;
                 }
                 else if ((EEPDefine.eepromTemp[EEPDefine.m_EEP_CH1Opt1 + nEachCh] & 0x3) == 0x3)
                 {
-                    cnt = 6250;
+                    stepHz = 6250;
                 }
 
                 // A worked case: word 0x0780 (1920), fraction 0 and step 5000 give 1920*128*5000 =
                 // 1228800000 Hz before the 45.1 MHz offset.
-                fTmp = (iTmp1 + iTmp2) * 128 * cnt;
+                fTmp = (iTmp1 + iTmp2) * 128 * stepHz;
                 // Band codes below 2 store frequency plus 45.1 MHz, so it is subtracted here;
                 // other bands store it minus 45.1 MHz, so it is added back, matching
                 // RXFreq_Setting, which also takes the band code from the low nibble.
